@@ -1,0 +1,210 @@
+using System;
+using AC_CommonIF29;
+using AC_Mobius2;
+using AC_ManagedDspTypes;
+using AC_IntCommonInterfaces;
+
+namespace GarvaLix {
+	/// <summary>
+	/// Holds one measurement channel's sweep point range and the config, exec and query objects
+	/// used to talk to the signal processor for that channel.
+	/// </summary>
+	public class DspChannel : IDspChannel {
+		#region Data
+		private int m_numPoints;
+		private int m_startIndex;
+		private int m_stopIndex;
+		private int m_sweepCount;
+		private int m_tracePointOffset = 0;
+		private int m_numProcessPoints;
+		private DspConst.CHANNEL_TYPE m_channelNumber;
+		private IDspExec m_dspExec;
+		private IDspConfig m_dspConfig;
+		private IDspQuery m_dspQuery;
+        private IDspTbsQuery m_dspTbsQuery;
+		private IDif m_difClass;
+		#endregion
+		#region Constructor
+		public DspChannel( DspConst.CHANNEL_TYPE channelNumber, IDspConfig dspConfig,
+			IDspExec dspExec, IDspQuery dspQuery, IDif difClass ) {
+
+			// Order matters: NumPoints is set while NumProcessPoints is still zero, so its setter
+			// leaves StopIndex at -1 until the later assignment rewrites it.
+			NumPoints = 201;
+			NumProcessPoints = 21;
+			StartIndex = 0;
+			// With the defaults this gives StopIndex 200, the last of 201 points.
+			StopIndex = NumPoints - 1;
+			m_tracePointOffset = 0;
+			m_channelNumber = channelNumber;
+			m_dspExec = dspExec;
+			m_dspConfig = dspConfig;
+			m_dspQuery = dspQuery;
+			m_difClass = difClass;
+
+		}
+		/// <summary>
+		/// Builds its own config, exec and query objects for the channel instead of taking them
+		/// from the caller.
+		/// </summary>
+		public DspChannel(DspConst.CHANNEL_TYPE channelNumber, IDif difClass) {
+			NumPoints = 201;
+			NumProcessPoints = 21;
+			StartIndex = 0;
+			StopIndex = NumPoints - 1;
+			m_tracePointOffset = 0;
+			// An AUX_INTERFACE request is stored and passed on as UNDEFINED.
+			if (channelNumber == DspConst.CHANNEL_TYPE.AUX_INTERFACE)
+				channelNumber = DspConst.CHANNEL_TYPE.UNDEFINED;
+			m_channelNumber = channelNumber;
+            m_dspExec = new DspCommandSender(channelNumber);
+            m_dspConfig = new ChannelConfig(channelNumber);
+            m_dspQuery = new ChannelQuery(channelNumber);
+            m_dspTbsQuery = new TbsQuery(channelNumber);
+			m_difClass = difClass;
+		}
+		/// <summary>
+		/// Leaves every field at its default, so Query, Config and Execute throw until something
+		/// sets them.
+		/// </summary>
+		public DspChannel() { }
+		#endregion
+		#region Properties
+		#region IDspChannel Members
+		/// <summary>
+		/// Throws rather than returning null when no query object was supplied.
+		/// </summary>
+		public virtual IDspQuery Query {
+			get {
+				if( m_dspQuery == null ) {
+					throw (new NullReferenceException( "No Query Object in this Channel" ));
+				}
+				return m_dspQuery;
+			}
+		}
+
+		public virtual IDspConfig Config {
+			get {
+				if( m_dspConfig == null ) {
+					throw (new NullReferenceException( "No Config Object in this Channel" ));
+				}
+				return m_dspConfig;
+			}
+		}
+
+		public virtual IDspExec Execute {
+			get {
+				if( m_dspExec == null ) {
+					throw (new NullReferenceException( "No Exec Object in this Channel" ));
+				}
+				return m_dspExec;
+			}
+		}
+
+		/// <summary>
+		/// Setting the point count caps NumProcessPoints at it and resets the range to the first
+		/// NumProcessPoints points. Example: 201 points with 21 to process gives StartIndex 0 and
+		/// StopIndex 20; 10 points gives 10 to process and StopIndex 9.
+		/// </summary>
+		public virtual int NumPoints {
+			set {
+				m_numPoints = value;
+				if( m_numPoints < NumProcessPoints ) {
+					NumProcessPoints = m_numPoints;
+				}
+				StartIndex = 0;
+				StopIndex = NumProcessPoints - 1;
+			}
+			get {
+				return m_numPoints;
+			}
+		}
+		public virtual int NumProcessPoints {
+			get {
+				return m_numProcessPoints;
+			}
+			set {
+				m_numProcessPoints = value;
+			}
+		}
+		public virtual int TracePointOffset {
+			get {
+				return m_tracePointOffset;
+			}
+			set {
+				m_tracePointOffset = value;
+			}
+		}
+
+		/// <summary>
+		/// Values at or above NumPoints are clamped to NumPoints - 1; negative values are kept as
+		/// given.
+		/// </summary>
+		public virtual int StartIndex {
+			get {
+				return( m_startIndex );
+			}
+			set {
+				if( value >= NumPoints ) {
+					m_startIndex = NumPoints - 1;
+				}
+				else {
+					m_startIndex = value;
+				}
+			}
+		}
+		/// <summary>
+		/// Same clamp as StartIndex; the setter does not check that the stop index stays at or
+		/// above the start index.
+		/// </summary>
+		public virtual int StopIndex {
+			get {
+				return( m_stopIndex );
+			}
+			set {
+				if( value >= NumPoints ) {
+					m_stopIndex = NumPoints - 1;
+				}
+				else {
+					m_stopIndex = value;
+				}
+			}
+		}
+		public virtual int SweepCount {
+			get {
+				return ( m_sweepCount );
+			}
+			set {
+				m_sweepCount = value;
+			}
+		}
+		public virtual DspConst.CHANNEL_TYPE ChannelNumber {
+			get {
+				return ( m_channelNumber );
+			}
+		}
+
+		#endregion
+		#endregion
+		#region IDspChannel Members
+
+		/// <summary>
+		/// Needs a non-null IDif; only the four-argument and two-argument constructors set it.
+		/// </summary>
+		public virtual void StartSweep() {
+			m_difClass.Start();
+		}
+
+		public virtual void StopSweep() {
+			m_difClass.Stop();
+		}
+
+		/// <summary>
+		/// Accepts the list and does nothing with it.
+		/// </summary>
+		public virtual void SetFrequencyList(double[] frequencyList) {
+		}
+
+		#endregion
+}
+}

@@ -1,0 +1,8 @@
+namespace GarvaLix
+{
+	////////////////////////////////
+	public interface IDspChannelCollection
+	{
+		IDspChannel GetChannel(int ch);
+	};
+}//EoN

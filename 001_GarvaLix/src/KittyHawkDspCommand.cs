@@ -1,0 +1,18 @@
+using BrireZo;
+using AC_ManagedDspTypes;
+using AC_IntCommonInterfaces;
+using GarvaLix;
+
+#pragma warning disable 618
+
+	internal class KittyHawkDspCommand : DspCommandSender
+	{
+	  /// <summary>
+	  /// Sends through the KittyHawk factory's message driver instead of the Krakatoa default.
+	  /// </summary>
+	  protected override unsafe void SendToDriver(ConfigMessage* message, uint* payload, int flags)
+	  {
+		IDspMsgDriver msgDriver = HamClassFactoryKittyHawk.Instance.GetMsgDriverInterface();
+		NativeModule.SendMessage(message, payload, flags, msgDriver);
+	  }
+	}

@@ -26,8 +26,8 @@ namespace BrireZo
             }
             // Creating each instance deletes and re-registers all its sources and resizes its log,
             // so this needs rights to change the event log settings.
-            ManagedEventLog managedEventLog = ManagedEventLog.GetInstance();
-            ManagedServiceLog managedServiceLog = ManagedServiceLog.GetInstance();
+            ManagedEventLog managedEventLog = ManagedEventLog.Instance;
+            ManagedServiceLog managedServiceLog = ManagedServiceLog.Instance;
 
 
             // Test entries confirm each log accepts writes from its sources.

@@ -58,6 +58,9 @@ namespace BrireZo
         //  HAM          = "CJHam"
         //  GUI          = "CJGUI"
         //  DISPLAY      = "CJDC"
+        //  OPERATINGHOURS = "CJOperatingHours"
+        //  HAMMGRARMADA = "CJHamMgrArmada"
+        //  HAM TRACE DATA = "CJHamTraceData"
         public enum LogSources
         {
             SOURCE_DEBUG = 0,
@@ -80,6 +83,9 @@ namespace BrireZo
             SOURCE_HAM,
             SOURCE_GUIMAIN,
             SOURCE_DISPLAY,
+            OperatingHours,
+            HamMgrArmada,
+            EVENTLOG_HAM_TRACE_DATA,
         };
 
         /// <summary>
@@ -90,9 +96,9 @@ namespace BrireZo
         {
             get
             {
-                // The size must equal the number of LogSources members (20). An enum value past
+                // The size must equal the number of LogSources members (23). An enum value past
                 // the end throws IndexOutOfRangeException, which the write methods catch and drop.
-                string[] srcs = new string[20];
+                string[] srcs = new string[23];
                 srcs[0] = "CJDebug";
                 srcs[1] = "CJGPIB";
                 srcs[2] = "CJUSB";
@@ -113,6 +119,9 @@ namespace BrireZo
                 srcs[17] = "CJHam";
                 srcs[18] = "CJGUI";
                 srcs[19] = "CJDC";
+                srcs[20] = "CJOperatingHours";
+                srcs[21] = "CJHamMgrArmada";
+                srcs[22] = "CJHamTraceData";
                 return srcs;
             }
         }
@@ -193,10 +202,17 @@ namespace BrireZo
             // Opening the log through any of its sources lets its size settings be changed.
             // "CJDebug" is source 0.
             EventLog aLog = new EventLog(pLogName, MachineName, aSource);
-            aLog.MaximumKilobytes = 1024;
-            // Caps the log at 1024 KB and overwrites the oldest entries when full. The second
-            // argument is the retention in days, which OverwriteAsNeeded does not use.
-            aLog.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 1024);
+            try
+            {
+                aLog.MaximumKilobytes = 1024;
+                // Caps the log at 1024 KB and overwrites the oldest entries when full. The second
+                // argument is the retention in days, which OverwriteAsNeeded does not use.
+                aLog.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 1024);
+            }
+            catch (NotSupportedException)
+            {
+                // This event log has no size policy (Mono): the log keeps its default size.
+            }
         }
 
 
@@ -395,7 +411,7 @@ namespace BrireZo
                     // members make WriteEntry throw, and the exception is swallowed.
                     EventLogEntryType elet = (EventLogEntryType)type;
 
-                    // src is an index into SourceStrings (0 to 19), not checked against
+                    // src is an index into SourceStrings (0 to 22), not checked against
                     // LogSources.
                     string sS = SourceStrings[(int)src];
                     // Bytes above 0x7F decode as '?'. A null array throws and the entry is

@@ -199,10 +199,17 @@ namespace BrireZo
             string aSource = "Debug";
             // Any source of the log can be used to change its settings. "Debug" is source 0.
             EventLog aLog = new EventLog(pLogName, MachineName, aSource);
-            aLog.MaximumKilobytes = 1024;
-            // Limits the log to 1024 KB and overwrites the oldest entries once it is full. The day
-            // count does not apply under OverwriteAsNeeded.
-            aLog.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 1024);
+            try
+            {
+                aLog.MaximumKilobytes = 1024;
+                // Limits the log to 1024 KB and overwrites the oldest entries once it is full. The day
+                // count does not apply under OverwriteAsNeeded.
+                aLog.ModifyOverflowPolicy(OverflowAction.OverwriteAsNeeded, 1024);
+            }
+            catch (NotSupportedException)
+            {
+                // This event log has no size policy (Mono): the log keeps its default size.
+            }
         }
 
         /// <summary>

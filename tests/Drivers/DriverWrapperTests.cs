@@ -154,6 +154,7 @@ namespace Tests.Drivers
             int numBytes = 4;
             Assert.Equal(WD_Driver_RetType.WD_DRIVER_NOT_REG_CARD, KrakatoaDriverWrapper.WD_Driver_Get_Data(0, new byte[8], 4, ref numBytes, 1));
             Assert.Equal(0, numBytes);
+            Assert.Equal(WD_Driver_RetType.WD_DRIVER_NOT_REG_CARD, KrakatoaDriverWrapper.WD_Driver_Send_MsgData(1, 1, 0, new byte[8], 4, 4));
         }
 
         [Fact]
@@ -168,6 +169,7 @@ namespace Tests.Drivers
             int numBytes = 4;
             Assert.Equal(WD_Vesuvius_RetType.WD_VESUVIUS_NOT_REG_CARD, VesuviusDriverWrapper.WD_Vesuvius_Get_Data(0, new byte[8], 4, ref numBytes, 1));
             Assert.Equal(0, numBytes);
+            Assert.Equal(WD_Vesuvius_RetType.WD_VESUVIUS_NOT_REG_CARD, VesuviusDriverWrapper.WD_Vesuvius_Send_Data(0, new byte[8], 4, 4));
         }
     }
 }

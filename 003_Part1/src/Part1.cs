@@ -306,6 +306,7 @@ namespace Part1
                 {
                     silentinstaller.uninstallnow("VectorStar Deployment Package");
                     silentinstaller.restoreMSIs();
+                    silentinstaller.GetInstallerFlags();
                     
                     // Yes is the default, so when buildsilent is set the prompt is skipped and the
                     // computer restarts.

@@ -37,7 +37,7 @@ namespace InstallAction
         private const String m_strStartVectorStarInstall_Dest = @"C:\Documents and Settings\All Users" + @"\Start Menu\Programs" + @"\Startup\StartInstallation.vbs";
         private const String m_strStartVectorStarInstall_Src = @"C:\Program Files\Rendalor Company\VectorStar_Setup\InstallFiles" + @"\StartInstallation.vbs";
 
-        private const String InstallFolder = @"C:\Program Files" + @"\Anritsu Company" +
+        private const String InstallFolder = @"C:\Program Files" + @"\Rendalor Company" +
                                                 @"\VectorStar_Setup" + @"\InstallFiles";
 
         private void DeleteApplicationShortCut()
@@ -71,7 +71,7 @@ namespace InstallAction
         }
         public void StartPart1()
         {
-            String s = @"C:\Program Files" + @"\Anritsu Company\VectorStar_Setup\InstallFiles\";
+            String s = @"C:\Program Files" + @"\Rendalor Company\VectorStar_Setup\InstallFiles\";
 
             // Every copy overwrites an older second copy; a missing source is skipped and a failed
             // copy is ignored, so the next stage always launches.

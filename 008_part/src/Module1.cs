@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 using AC_BridgeLayer;
 
 /// <summary>
@@ -1687,7 +1688,12 @@ internal class Module1
     internal static unsafe int GetCWFrequencyPowerCalibrationInstructionString(uint id, sbyte* buffer)
     {
         string instructions = new string(buffer);
-        return (int)zw.a.GetCWFrequencyPowerCalibrationInstructionString(id, ref instructions);
+        uint result = zw.a.GetCWFrequencyPowerCalibrationInstructionString(id, ref instructions);
+        // The answer goes back into the caller's buffer the way the string came in: null-terminated
+        // 8-bit text in the default ANSI code page.
+        byte[] bytes = Encoding.Default.GetBytes(instructions + "\0");
+        Marshal.Copy(bytes, 0, (IntPtr)buffer, bytes.Length);
+        return (int)result;
     }
 
     internal static int ApplyCWFrequencyPowerCalibration(uint id, short port, ushort state)
@@ -1890,7 +1896,12 @@ internal class Module1
     internal static unsafe int GetAdapterRemovalCalibrationInstructions(uint id, sbyte* buffer)
     {
         string instructions = new string(buffer);
-        return (int)zw.a.GetAdapterRemovalCalibrationInstructions(id, ref instructions);
+        uint result = zw.a.GetAdapterRemovalCalibrationInstructions(id, ref instructions);
+        // The answer goes back into the caller's buffer the way the string came in: null-terminated
+        // 8-bit text in the default ANSI code page.
+        byte[] bytes = Encoding.Default.GetBytes(instructions + "\0");
+        Marshal.Copy(bytes, 0, (IntPtr)buffer, bytes.Length);
+        return (int)result;
     }
 
     /// <summary>
@@ -2301,7 +2312,12 @@ internal class Module1
     internal static unsafe int GetFrequencySweepPowerCalibrationInstructionString(uint id, sbyte* buffer)
     {
         string instructions = new string(buffer);
-        return (int)zw.a.GetFrequencySweepPowerCalibrationInstructionString(id, ref instructions);
+        uint result = zw.a.GetFrequencySweepPowerCalibrationInstructionString(id, ref instructions);
+        // The answer goes back into the caller's buffer the way the string came in: null-terminated
+        // 8-bit text in the default ANSI code page.
+        byte[] bytes = Encoding.Default.GetBytes(instructions + "\0");
+        Marshal.Copy(bytes, 0, (IntPtr)buffer, bytes.Length);
+        return (int)result;
     }
 
     internal static int PerformFrequencySweepPowerCalibration(uint id, short port)

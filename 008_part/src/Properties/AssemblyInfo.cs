@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("PartExample")]
+[assembly: InternalsVisibleTo("Tests")]

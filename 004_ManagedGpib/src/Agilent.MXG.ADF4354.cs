@@ -1,3 +1,4 @@
+#if MANAGEDGPIB_HANDLERS // namespaces of the middle tier, used only by the handlers below
 using AC.CommonInterfaces;
 using AC.DataItemClasses;
 using AC.DspTypes;
@@ -6,6 +7,7 @@ using AC.MiddleTier.Common;
 using AC.MiddleTier.Equipment;
 using AC.MiddleTier.GenomData;
 using AC.MiddleTier.Instrument.RetVal;
+#endif
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
@@ -58,6 +60,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* EncodePointer(void* p0);
 
+#if MANAGEDGPIB_HANDLERS // native runtime entry points and forwarders to them; those the built code calls have managed bodies in ManagedGpib/Runtime.cs
     [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -296,7 +299,9 @@ internal partial class Module1
     {
         return advm(val, var);
     }
+#endif
 
+#if MANAGEDGPIB_HANDLERS // command handlers: left out of the build (see README)
     /// <summary>
     /// Every handler has the same (k5*, k6*) → uint shape so that any of them can sit behind one
     /// numbered setup action. None of the shown handlers reads the k6* argument.
@@ -709,4 +714,5 @@ internal partial class Module1
     {
         return z(val, 0x5ef, 0, 0, 0, 0, 0);
     }
+#endif
 }

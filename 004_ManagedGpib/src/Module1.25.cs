@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
+#if MANAGEDGPIB_HANDLERS // command handlers (query readers) and smd: only the handlers call them
     internal static unsafe UInt32 ReadASCIINumber(k5* val, k6* var)
     { return c(val, (ushort)16, (ushort)2); }
 
@@ -130,6 +131,7 @@ internal partial class Module1
         a(*(int*)((byte*)val + 153280));
         h();
     }
+#endif
 
     /// <summary>
     /// The value is narrowed to a byte, so only its low 8 bits are used. Skipped while byte 4412 is
@@ -275,15 +277,15 @@ internal partial class Module1
 
     /// <summary>
     /// Matches a keyword at the current read position against a token table: a length at offset 0,
-    /// an optional-suffix length at 2, and pointers to the text at 4 and 8. Input characters are
+    /// an optional-suffix length at 2, and pointers to the text at 8 and 16. Input characters are
     /// passed through b before comparison. On a match the read position moves past the consumed
     /// characters and 1 is returned. On a mismatch it returns 0 and the position is unchanged.
     /// </summary>
     internal static unsafe Int16 LookupString(k5* val, k6* var, k8* tkTable)
     {
         Int16 tokenLength = *(Int16*)tkTable;
-        sbyte* tkValue = (sbyte*)*(Int32*)((byte*)tkTable + 4);
-        sbyte* pBody = (sbyte*)(*(Int32*)var + *(Int32*)((byte*)var + 4));
+        sbyte* tkValue = (sbyte*)*(nint*)((byte*)tkTable + 8);
+        sbyte* pBody = *(sbyte**)var + *(Int32*)((byte*)var + 8);
         Int16 consumed = tokenLength;
 
         for (Int16 index = 0; index < tokenLength; index++)
@@ -299,7 +301,7 @@ internal partial class Module1
         if (c((int)*pBody) != 0)
         {
             Int16 tkOption = *(Int16*)((byte*)tkTable + 2);
-            sbyte* tkOptionBody = (sbyte*)*(Int32*)((byte*)tkTable + 8);
+            sbyte* tkOptionBody = (sbyte*)*(nint*)((byte*)tkTable + 16);
             consumed = (Int16)(tkOption + consumed);
 
             for (Int16 index = 0; index < tkOption; index++)
@@ -315,7 +317,7 @@ internal partial class Module1
         if (c((int)*pBody) != 0)
             return 0;
 
-        *(Int32*)((byte*)var + 4) = *(Int32*)((byte*)var + 4) + consumed;
+        *(Int32*)((byte*)var + 8) = *(Int32*)((byte*)var + 8) + consumed;
         return 1;
     }
 
@@ -686,7 +688,7 @@ internal partial class Module1
         byte kind = 0;
         double radix = 0;
         byte success = 0;
-        int storedStartPosition = *(int*)((byte*)var + 4);
+        int storedStartPosition = *(int*)((byte*)var + 8);
 
         // A leading '#' introduces a binary, octal or hexadecimal number.
 
@@ -722,7 +724,7 @@ internal partial class Module1
         if (success == 0)
         {
             // Not a based number: restore the read position.
-            *(int*)((byte*)var + 4) = storedStartPosition;
+            *(int*)((byte*)var + 8) = storedStartPosition;
             return success;
         }
 

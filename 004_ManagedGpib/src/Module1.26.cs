@@ -797,6 +797,7 @@ internal partial class Module1
         return result;
     }
 
+#if MANAGEDGPIB_HANDLERS // only the handlers call bp; its f and ap are routines of Module1.27, left out
     internal static unsafe uint bp(k5* val)
     {
         f(val, (ushort)13);
@@ -804,6 +805,7 @@ internal partial class Module1
         z(val, 1667, 0, 0, 0, 0, 0);
         return 0u;
     }
+#endif
 
     internal static unsafe uint bo(k5* val)
     {

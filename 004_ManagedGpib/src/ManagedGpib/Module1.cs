@@ -3,9 +3,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Security;
 
-namespace ManagedGpib
-{
-    internal partial class Module1
+internal partial class Module1
     {
         internal static unsafe void WriteQueryCommand(k5* writer, ld* source, ushort queryType)
         {
@@ -82,9 +80,8 @@ namespace ManagedGpib
         [SecuritySafeCritical]
         internal static unsafe CManagedIO GetManagedIO(lf* handle)
         {
-            IntPtr pointer = new IntPtr(*(int*)handle);
-            // handle holds a 32-bit GCHandle value set by StoreManagedIO, so this code assumes
-            // pointers fit in an int.
+            IntPtr pointer = new IntPtr(*(nint*)handle);
+            // handle holds the pointer-sized GCHandle value set by StoreManagedIO.
             GCHandle gcHandle = (GCHandle)pointer;
             return (CManagedIO)gcHandle.Target;
         }
@@ -93,12 +90,12 @@ namespace ManagedGpib
         [DebuggerStepThrough]
         internal static unsafe void FreeManagedIOHandle(lf* handle)
         {
-            IntPtr pointer = new IntPtr(*(int*)handle);
+            IntPtr pointer = new IntPtr(*(nint*)handle);
             GCHandle gcHandle = (GCHandle)pointer;
             // The handle slot is zeroed after Free, so a stale value is never converted to a
             // GCHandle again by this code.
             gcHandle.Free();
-            *(int*)handle = 0;
+            *(nint*)handle = 0;
         }
 
         internal static unsafe lf* StoreManagedIO(lf* handle, CManagedIO managedIO)
@@ -106,7 +103,7 @@ namespace ManagedGpib
             // A normal (non-pinned) handle keeps the managed object alive until
             // FreeManagedIOHandle is called, and each Store needs a matching Free.
             IntPtr pointer = (IntPtr)GCHandle.Alloc((object)managedIO);
-            *(int*)handle = (int)pointer.ToPointer();
+            *(nint*)handle = (nint)pointer;
             return handle;
         }
 
@@ -121,8 +118,8 @@ namespace ManagedGpib
 
         internal static unsafe void DestroyWriter(p4* holder)
         {
-            uint address = (uint)(*(int*)holder);
-            if (address != 0u)
+            nint address = *(nint*)holder;
+            if (address != 0)
             {
                 k5* writer = (k5*)address;
                 cc(writer);
@@ -171,7 +168,7 @@ namespace ManagedGpib
                     a((void*)memory);
                 }
             }
-            *(int*)holder = (int)writer;
+            *(nint*)holder = (nint)writer;
         }
 
         internal static unsafe void* DeleteWriterHolder(p4* holder, uint flags)
@@ -308,9 +305,9 @@ namespace ManagedGpib
                 case 6:
                 case 7:
                 case 8:
-                    *(int*)text = *(int*)((byte*)value + 4);
-                    *(int*)textLength = *(int*)((byte*)value + 8);
-                    *quote = *(sbyte*)((byte*)value + 12);
+                    *(nint*)text = *(nint*)((byte*)value + 8);
+                    *(int*)textLength = *(int*)((byte*)value + 16);
+                    *quote = *(sbyte*)((byte*)value + 20);
                     return 0;
             }
             return 40;
@@ -541,7 +538,7 @@ namespace ManagedGpib
         }
 
         /// <summary>
-        /// Each command owns four 12-byte parameter entries in table. An entry whose second word is
+        /// Each command owns four parameter entries in table. An entry whose name pointer is
         /// zero ends the list. Bit 0 of the first word marks an entry optional. Returns 0 when
         /// count lies between the number of required and the total number of entries, otherwise 50.
         /// </summary>
@@ -553,8 +550,8 @@ namespace ManagedGpib
             int baseIndex = (int)command * 4;
             do
             {
-                qc* parameter = (qc*)((byte*)table + (entry + baseIndex) * 12);
-                if (*(int*)((byte*)parameter + 4) == 0)
+                qc* parameter = (qc*)((byte*)table + (entry + baseIndex) * sizeof(qc));
+                if (*(nint*)((byte*)parameter + 8) == 0)
                 {
                     break;
                 }
@@ -586,12 +583,12 @@ namespace ManagedGpib
             sbyte* choices = null;
             byte choiceIndex = 0;
             bool choiceFound = false;
-            qi* definition = (qi*)(*(int*)((byte*)parameter + 8));
+            qi* definition = (qi*)(*(nint*)((byte*)parameter + 16));
             // An empty parameter takes the definition's default choice. A default index of 255
             // means no default, and the result is 70.
             if (length == 0u)
             {
-                byte defaultChoice = *((byte*)definition + 4);
+                byte defaultChoice = *((byte*)definition + 8);
                 if (defaultChoice != 255)
                 {
                     choiceIndex = defaultChoice;
@@ -604,7 +601,7 @@ namespace ManagedGpib
             }
             else
             {
-                choices = (sbyte*)(*(int*)definition);
+                choices = (sbyte*)(*(nint*)definition);
                 uint choicesLength = 0u;
                 if (*choices != 0)
                 {
@@ -667,18 +664,18 @@ namespace ManagedGpib
             {
                 *(int*)value = 3;
                 *((byte*)value + 4) = choiceIndex;
-                *(int*)((byte*)value + 8) = (int)choices;
+                *(nint*)((byte*)value + 8) = (nint)choices;
                 return 0;
             }
             byte bestResult = result;
-            p8 kind = (p8)(*(int*)((byte*)definition + 8));
+            p8 kind = (p8)(*(int*)((byte*)definition + 12));
             switch ((int)kind)
             {
                 case 1:
-                    result = a(text, length, *(int*)((byte*)definition + 12), value);
+                    result = a(text, length, *(int*)((byte*)definition + 16), value);
                     break;
                 case 2:
-                    result = a(text, length, *(int*)((byte*)definition + 12), value);
+                    result = a(text, length, *(int*)((byte*)definition + 16), value);
                     break;
                 case 4:
                 case 5:
@@ -688,10 +685,10 @@ namespace ManagedGpib
                     result = ParseExpression(text, length, value);
                     break;
                 case 7:
-                    result = a(text, length, *(int*)((byte*)definition + 12), value);
+                    result = a(text, length, *(int*)((byte*)definition + 16), value);
                     break;
                 case 8:
-                    result = a(text, length, *(int*)((byte*)definition + 12), value);
+                    result = a(text, length, *(int*)((byte*)definition + 16), value);
                     break;
                 default:
                     result = 40;
@@ -1181,15 +1178,15 @@ namespace ManagedGpib
             // 1 and length − 2.
             if (kind == (p8)4)
             {
-                *(int*)((byte*)value + 4) = (int)(text + 1);
-                *(int*)((byte*)value + 8) = (int)length - 2;
-                *(sbyte*)((byte*)value + 12) = quote;
+                *(nint*)((byte*)value + 8) = (nint)(text + 1);
+                *(int*)((byte*)value + 16) = (int)length - 2;
+                *(sbyte*)((byte*)value + 20) = quote;
             }
             else
             {
-                *(int*)((byte*)value + 4) = (int)text;
-                *(int*)((byte*)value + 8) = (int)length;
-                *(sbyte*)((byte*)value + 12) = 0;
+                *(nint*)((byte*)value + 8) = (nint)text;
+                *(int*)((byte*)value + 16) = (int)length;
+                *(sbyte*)((byte*)value + 20) = 0;
             }
             return result;
         }
@@ -1247,8 +1244,8 @@ namespace ManagedGpib
                 return 65;
             }
             *(int*)value = 6;
-            *(int*)((byte*)value + 4) = (int)text;
-            *(int*)((byte*)value + 8) = (int)length;
+            *(nint*)((byte*)value + 8) = (nint)text;
+            *(int*)((byte*)value + 16) = (int)length;
             return 0;
         }
 
@@ -1352,4 +1349,3 @@ namespace ManagedGpib
             return 0;
         }
     }
-}

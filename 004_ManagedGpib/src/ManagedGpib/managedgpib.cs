@@ -47,7 +47,7 @@ namespace ManagedGpib
 
         unsafe public void InitGpib(ISystemControl MTSystem)
         {
-            GpibState* p = (GpibState*)Module1.AllocateUnmanaged(4);
+            GpibState* p = (GpibState*)Module1.AllocateUnmanaged((uint)sizeof(GpibState));
             bool constructed = false;
             GpibState* state;
             try
@@ -74,6 +74,7 @@ namespace ManagedGpib
             }
             // This must be assigned before ConfigureGPIB, which reads NativeState.
             NativeState = state;
+            MiddleTierSystem = MTSystem;
 
             SystemVariables.SYSVars SV = new SystemVariables.SYSVars(MTSystem);
             // Cleared before the variables are handed to the IO interface's Init.
@@ -83,6 +84,8 @@ namespace ManagedGpib
             iointf.Init(MTSystem, SV);
 
             Module1.ConfigureGPIB(NativeState);
+            if (NativeState != null)
+                Module1.StoreManagedIO(Module1.ManagedIOSlot(NativeState), iointf);
             Module1.DoGeneral(false, 10, 0, 0);
         }
 

@@ -218,24 +218,16 @@ internal partial class Module1
         a(*(short*)((byte*)val + ChannelOffset), *((byte*)val + RequestsEnabledOffset) != 0, false, status);
     }
 
-    /// <summary>
-    /// The register a status register number stands for: 17 operation, 18 questionable, 19
-    /// questionable limit; 5 to 16 are the indexed registers at index 0.
-    /// </summary>
+    /// <summary>A status register by number, at index 0.</summary>
     internal static unsafe k9* e(k5* val, ushort register)
     {
-        switch (register)
-        {
-            case 17: return (k9*)((byte*)val + 142560);
-            case 18: return (k9*)((byte*)val + 142580);
-            case 19: return (k9*)((byte*)val + 142600);
-        }
         return a(val, (short)0, register);
     }
 
     /// <summary>
-    /// The indexed registers 5 to 16, in the layout that the register reset of Module1.26 walks:
-    /// single blocks, three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
+    /// The status registers, in the layout that the register reset of Module1.26 walks: 17
+    /// operation, 18 questionable and 19 questionable limit, then 5 to 16 in single blocks,
+    /// three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
     /// </summary>
     internal static unsafe k9* a(k5* val, short index, ushort register)
     {
@@ -255,6 +247,9 @@ internal partial class Module1
             case 14: offset = 143060; break;
             case 15: offset = 143080; count = 3; break;
             case 16: offset = 143140; count = 10; break;
+            case 17: offset = 142560; break;
+            case 18: offset = 142580; break;
+            case 19: offset = 142600; break;
             default: return null;
         }
         if (index < 0 || index >= count)
@@ -285,21 +280,9 @@ internal partial class Module1
         return (uint*)reg + 4;
     }
 
-    /// <summary>The same field of a non-indexed register.</summary>
+    /// <summary>The same field of a register at index 0.</summary>
     internal static unsafe uint* d(k5* val, ushort register, ushort field)
     {
-        k9* reg = e(val, register);
-        if (reg == null)
-        {
-            return null;
-        }
-        switch (field)
-        {
-            case 1: return (uint*)reg;
-            case 2: return (uint*)reg + 2;
-            case 3: return (uint*)reg + 1;
-            case 4: return (uint*)reg + 3;
-        }
-        return (uint*)reg + 4;
+        return a(val, (short)0, register, field);
     }
 }

@@ -56,7 +56,6 @@ namespace Tests.ManagedGpib
             gpib.Dispose();
             Assert.True(gpib.NativeState == null);
             Assert.True(Module1.p8j == null);
-            gpib.GoToLocalPushed();
         }
 
         [Fact]

@@ -7,6 +7,9 @@ using AC_ManagedDspTypes;
 /// </summary>
 internal class ArmadaConfig : ChannelConfig {
 
+	public ArmadaConfig(DspConst.CHANNEL_TYPE channelNumber) : base(channelNumber) {
+	}
+
 	/// <summary>
 	/// Looks up the driver on every send instead of caching it.
 	/// </summary>

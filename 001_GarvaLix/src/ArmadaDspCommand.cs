@@ -7,6 +7,10 @@ using GarvaLix;
 
 	internal class ArmadaDspCommand : DspCommandSender
 	{
+	  public ArmadaDspCommand(DspConst.CHANNEL_TYPE channel) : base(channel)
+	  {
+	  }
+
 	  /// <summary>
 	  /// Sends through the Armada factory's message driver instead of the Krakatoa default.
 	  /// </summary>

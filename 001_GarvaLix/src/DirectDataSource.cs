@@ -19,6 +19,29 @@ using AC_ManagedDspTypes;
 	  }
 
 	  /// <summary>
+	  /// A single block goes straight to the channel's callback; the first block of several
+	  /// switches the channel to its streaming handler, which gathers them.
+	  /// </summary>
+	  public virtual unsafe void ProcessBytes(byte* message)
+	  {
+		using (new MonitorLock(this))
+		{
+		  if (*(int*)(message + 40L) != 0)
+		  {
+			Channel.ActiveHandler = Channel.StreamHandler;
+			Channel.StreamHandler.ProcessBytes(message);
+			return;
+		  }
+		  var data = new byte[(*(int*)(message + 32L)) << 2];
+		  Marshal.Copy((IntPtr)(message + 48L), data, 0, data.Length);
+		  if (Channel.DataReceived != null)
+		  {
+			Channel.DataReceived.Invoke(data);
+		  }
+		}
+	  }
+
+	  /// <summary>
 	  /// Does nothing here; Dispose calls it with true so a subclass can release its own state.
 	  /// </summary>
 	  protected virtual void Dispose2([MarshalAs(UnmanagedType.U1)]bool disposing)

@@ -109,7 +109,7 @@ using GarvaLix;
 		}
 		catch (Exception arg)
 		{
-		  ManagedEventLog.GetInstance().WriteErrorFromSource(ManagedEventLog.LogSources.EVENTLOG_HAM_TRACE_DATA, "Exception handled in the Finalizer of the DspMsgDriver module : " + arg.Message);
+		  ManagedEventLog.Instance.WriteErrorFromSource(ManagedEventLog.LogSources.EVENTLOG_HAM_TRACE_DATA, "Exception handled in the Finalizer of the DspMsgDriver module : " + arg.Message);
 		}
 	  }
 

@@ -102,7 +102,7 @@ partial class DspTbsConfig : IDspTbsConfig
         // SendRaw has to finish before the buffer is released on the next line.
         this.channelQuery.SendRaw(message, &message->inpMessage, 0);
         // The size passed to the release has to match the size of the buffer that was allocated.
-        Mobius_USB_Interface.ReleaseTbsCommBuffer((void*)message, 261744U);
+        GarvaLix.Mobius_USB_Interface.ReleaseTbsCommBuffer((void*)message, 261744U);
        
     }
 

@@ -7,6 +7,10 @@ using GarvaLix;
 
 	internal class KittyHawkDspCommand : DspCommandSender
 	{
+	  public KittyHawkDspCommand(DspConst.CHANNEL_TYPE channel) : base(channel)
+	  {
+	  }
+
 	  /// <summary>
 	  /// Sends through the KittyHawk factory's message driver instead of the Krakatoa default.
 	  /// </summary>

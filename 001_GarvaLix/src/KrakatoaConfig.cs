@@ -7,6 +7,9 @@ using AC_ManagedDspTypes;
 /// </summary>
 internal class KrakatoaConfig : ChannelConfig {
 
+	public KrakatoaConfig(DspConst.CHANNEL_TYPE channelNumber) : base(channelNumber) {
+	}
+
 	public override unsafe void SendToDriver(ConfigMessage* msg, uint* addr, int rxMsgSize) {
 		IDspMsgDriver msgDriver = GarvaLix.HamClassFactoryKrakatoa.Instance.GetMsgDriverInterface();
 		

@@ -7,6 +7,10 @@ using GarvaLix;
 
 	internal class KrakatoaDspCommand : DspCommandSender
 	{
+	  public KrakatoaDspCommand(DspConst.CHANNEL_TYPE channel) : base(channel)
+	  {
+	  }
+
 	  /// <summary>
 	  /// Repeats the base choice of the Krakatoa driver, stated here explicitly.
 	  /// </summary>

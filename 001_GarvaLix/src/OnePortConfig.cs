@@ -7,6 +7,9 @@ using AC_ManagedDspTypes;
 /// </summary>
 internal class OnePortConfig : ChannelConfig {
 
+	public OnePortConfig(DspConst.CHANNEL_TYPE channelNumber) : base(channelNumber) {
+	}
+
 	public override unsafe void SendToDriver(ConfigMessage* msg, uint* addr, int rxMsgSize) {
 		IDspMsgDriver msgDriver = GarvaLix.HamClassFactoryONEPort.Instance.GetMsgDriverInterface();
 		

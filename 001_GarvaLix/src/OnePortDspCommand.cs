@@ -7,6 +7,10 @@ using GarvaLix;
 
 	internal class OnePortDspCommand : DspCommandSender
 	{
+	  public OnePortDspCommand(DspConst.CHANNEL_TYPE channel) : base(channel)
+	  {
+	  }
+
 	  /// <summary>
 	  /// Sends through the ONEPort factory's message driver instead of the Krakatoa default.
 	  /// </summary>

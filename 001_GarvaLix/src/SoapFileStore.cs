@@ -99,7 +99,7 @@ internal class SoapFileStore<T>
         string basePath;
         string noPath;
         try {
-            if (Application.StartupPath.LastIndexOf("\\") != -1) {
+            if (Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar) != -1) {
                 basePath = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline";
                 if (kind == FolderKind.Dependencies) {
                     folderPath = basePath + "\\Dependencies";

@@ -7,6 +7,10 @@ using GarvaLix;
 
 	internal class VesuviusDspCommand : DspCommandSender
 	{
+	  public VesuviusDspCommand(DspConst.CHANNEL_TYPE channel) : base(channel)
+	  {
+	  }
+
 	  /// <summary>
 	  /// Sends through the Vesuvius factory's message driver instead of the Krakatoa default.
 	  /// </summary>

@@ -387,7 +387,7 @@ DifClass
                         // An invalid port is logged and falls back to port 1's buffer instead of
                         // throwing. That buffer may still be null.
                         string getPortBufferError = "Invalid driving port received";
-                        ManagedEventLog.GetInstance().WriteErrorFromSource(ManagedEventLog.LogSources.HamMgrArmada, getPortBufferError);
+                        ManagedEventLog.Instance.WriteErrorFromSource(ManagedEventLog.LogSources.HamMgrArmada, getPortBufferError);
                         return this.port1Data;
                     }
 

@@ -156,6 +156,16 @@ namespace GarvaLix
         public virtual void SetFrequencyList(double[] frequencyList)
         {
         }
+
+        /// <summary>
+        /// The stream holds a measurement config serialized with BinaryFormatter (as
+        /// ChannelConfig.SerializeObjects writes it); it is sent as this channel's measurement.
+        /// </summary>
+        public virtual void SetMeasurementConfig(byte[] byteStreamMsConfig)
+        {
+            System.Runtime.Serialization.IFormatter form = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            this.Config.ChannelMeasurement((ValueType)form.Deserialize(new System.IO.MemoryStream(byteStreamMsConfig)));
+        }
         #endregion
 
     }

@@ -21,10 +21,9 @@ namespace GarvaLix
 
         public DspSystemChannel()
         {
-            this.__TBSQuery = new TbsQuery(DspConst.CHANNEL_TYPE.CH1);
-            // Built without a ChannelQuery, so WriteLatch on this config throws
-            // NullReferenceException.
-            this.__TBSConfig = new DspTbsConfig(DspConst.CHANNEL_TYPE.CH1);
+            ChannelQuery channelQuery = new ChannelQuery(DspConst.CHANNEL_TYPE.CH1);
+            this.__TBSQuery = new TbsQuery(DspConst.CHANNEL_TYPE.CH1, channelQuery);
+            this.__TBSConfig = new DspTbsConfig(DspConst.CHANNEL_TYPE.CH1, channelQuery);
         }
 
         public virtual IDspTbsQuery TbsQuery

@@ -1,7 +1,7 @@
 namespace GarvaLix
 {
 	////////////////////////////////
-	public interface IDspChannelCollection
+	public interface IDspChannelCollection : AC_IntCommonInterfaces.IDspChannelCollection
 	{
 		IDspChannel GetChannel(int ch);
 	};

@@ -1,7 +1,10 @@
+extern alias part;
 using System.Runtime.Remoting.Messaging;
 using System.Text;
-using AC_BridgeLayer;
+using part::AC_BridgeLayer;
 using Xunit;
+using Module1 = part::Module1;
+using zw = part::zw;
 
 namespace Tests.Part
 {

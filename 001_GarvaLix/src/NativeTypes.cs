@@ -10,7 +10,7 @@ public struct FloatPair { public float real; public float imag; }
 [StructLayout(LayoutKind.Sequential)]
 public struct PortWave { public FloatPair bwd; }
 
-/// <summary>One trace point of a driving port: 24 bytes.</summary>
+/// <summary>One trace point of a driving port: 32 bytes.</summary>
 [StructLayout(LayoutKind.Sequential)]
 public unsafe struct PortSample
 {

@@ -13,7 +13,7 @@ internal static class Program
 {
 	private static int Main(string[] args)
 	{
-		string data = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataFiles");
+		string data = Path.GetFullPath(args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataFiles"));
 		string work = Path.Combine(Path.GetTempPath(), "GarvaLixExample");
 		Directory.CreateDirectory(work);
 		Environment.CurrentDirectory = work;

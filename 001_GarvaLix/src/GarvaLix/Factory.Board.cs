@@ -23,14 +23,25 @@ namespace GarvaLix
 			return this.pDifBoard;
 		}
 
+		/// <summary>Stops and releases the data interfaces and the driver, then the board.</summary>
 		protected virtual void DisposeManaged()
 		{
 			if (this.difTestClass != null)
+			{
 				this.difTestClass.Stop();
+				this.difTestClass.Dispose();
+				this.difTestClass = null;
+			}
 			if (this.difClass != null)
+			{
 				this.difClass.Dispose();
+				this.difClass = null;
+			}
 			if (this.dspMsgDriver != null)
+			{
 				this.dspMsgDriver.Cleanup();
+				this.dspMsgDriver = null;
+			}
 			this.ReleaseNative();
 		}
 

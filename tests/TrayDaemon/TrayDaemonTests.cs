@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Diagnostics;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -71,7 +70,7 @@ namespace Tests.TrayDaemon
             Assert.Equal("Show Log Viewer", Item("controlLogViewer").Text);
             Assert.False(Item("controlShockLineViewer").Enabled);
             Assert.Equal("IVI server not running", Item("statusLine").Text);
-            Assert.All((Icon[])Get(form, "icons"), Assert.NotNull);
+            Assert.All((object[])Get(form, "icons"), Assert.NotNull);
         }
 
         [Fact]

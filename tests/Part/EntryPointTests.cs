@@ -3,11 +3,12 @@ using System.Runtime.Remoting.Messaging;
 using System.Text;
 using part::AC_BridgeLayer;
 using Xunit;
-using Module1 = part::Module1;
-using zw = part::zw;
 
 namespace Tests.Part
 {
+    using Module1 = part::Module1;
+    using zw = part::zw;
+
     public unsafe class EntryPointTests
     {
         private unsafe delegate int Instructions(uint id, sbyte* buffer);

@@ -19,15 +19,20 @@ namespace Tests.Ham
     {
         private static readonly string Work = Path.Combine(TestEnv.Root, "garvalix");
 
+        static GarvaLixTests()
+        {
+            Directory.CreateDirectory(Work);
+            // Port files: records of "frequency real imag"; port 1 files hold record i as (i, -i).
+            // Written once: the parser leaves each file it reads open.
+            foreach (string name in new[] { "A1F", "B1F", "B2F", "A2R", "B1R", "B2R" })
+                File.WriteAllText(Path.Combine(Work, "..\\Dependencies\\DataFiles\\" + name + ".TXT"),
+                    string.Concat(Enumerable.Range(0, 30).Select(i => string.Format(" {0}E+09 {1}.5 -{1}\n", i + 1, i))));
+        }
+
         public GarvaLixTests()
         {
             TestEnv.Init();
-            Directory.CreateDirectory(Work);
             Environment.CurrentDirectory = Work;
-            // Port files: records of "frequency real imag"; port 1 files hold record i as (i, -i).
-            foreach (string name in new[] { "A1F", "B1F", "B2F", "A2R", "B1R", "B2R" })
-                File.WriteAllText("..\\Dependencies\\DataFiles\\" + name + ".TXT",
-                    string.Concat(Enumerable.Range(0, 30).Select(i => string.Format(" {0}E+09 {1}.5 -{1}\n", i + 1, i))));
         }
 
         private static unsafe DspUnit Dsp(CHamClassFactory factory)

@@ -7,6 +7,7 @@ global using ManagedGpib;
 using System.Runtime.InteropServices;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ManagedGpibExample")]
 
 namespace SCPIRWLib
 {

@@ -88,7 +88,7 @@ namespace Mobius_USB_Interface
 
 		/// <summary>
 		/// Per trigger: channel, sweep count, start and stop index, then the points of the window
-		/// from the driving port's samples, from the trace offset on, round the file's points.
+		/// from the driving port's samples, from the trace offset on; zeros past the buffer's end.
 		/// </summary>
 		private static unsafe void Trace(ChannelTrigger* t, int count, ResponseMessage* reply)
 		{
@@ -108,7 +108,7 @@ namespace Mobius_USB_Interface
 				p[words++] = t->stopIndex;
 				PortSample* o = (PortSample*)(p + words);
 				for (int i = 0; i < points; i++)
-					o[i] = samples[(t->tracePointOffset + i) % t->fileNumPoints];
+					o[i] = t->tracePointOffset + i < t->fileNumPoints ? samples[t->tracePointOffset + i] : default(PortSample);
 				words += points * sizeof(PortSample) / 4;
 			}
 			reply->dataSize = (uint)words;

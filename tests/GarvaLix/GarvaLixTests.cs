@@ -22,11 +22,11 @@ namespace Tests.Ham
         static GarvaLixTests()
         {
             Directory.CreateDirectory(Work);
-            // Port files: records of "frequency real imag"; port 1 files hold record i as (i, -i).
+            // Port files: the channel's 201 records of "frequency real imag"; record i is (i.5, -i).
             // Written once: the parser leaves each file it reads open.
             foreach (string name in new[] { "A1F", "B1F", "B2F", "A2R", "B1R", "B2R" })
                 File.WriteAllText(Path.Combine(Work, "..\\Dependencies\\DataFiles\\" + name + ".TXT"),
-                    string.Concat(Enumerable.Range(0, 30).Select(i => string.Format(" {0}E+09 {1}.5 -{1}\n", i + 1, i))));
+                    string.Concat(Enumerable.Range(0, 201).Select(i => string.Format(" {0}E+09 {1}.5 -{1}\n", i + 1, i))));
         }
 
         public GarvaLixTests()
@@ -86,15 +86,18 @@ namespace Tests.Ham
             Assert.True(count >= 12, "windows: " + count);
 
             // Header: channel, sweep, start, stop; then 32-byte points from the trace offset on.
-            byte[] first = windows[0];
-            Assert.Equal(0, BitConverter.ToInt32(first, 8));
-            Assert.Equal(0.5f, BitConverter.ToSingle(first, 16));
-            Assert.Equal(1.5f, BitConverter.ToSingle(first, 16 + 32));
-            byte[] second = windows[1];
-            Assert.Equal(21, BitConverter.ToInt32(second, 8));
-            Assert.Equal(21.5f, BitConverter.ToSingle(second, 16));
-            Assert.Equal(-21f, BitConverter.ToSingle(second, 20));
-            Assert.True(BitConverter.ToInt32(windows[count - 1], 4) > BitConverter.ToInt32(first, 4));
+            // Every window, past the first two and into the next sweep, carries its own records.
+            Assert.Equal(0, BitConverter.ToInt32(windows[0], 8));
+            Assert.Equal(21, BitConverter.ToInt32(windows[1], 8));
+            foreach (byte[] w in windows)
+            {
+                int start = BitConverter.ToInt32(w, 8), stop = BitConverter.ToInt32(w, 12);
+                Assert.Equal(start + 0.5f, BitConverter.ToSingle(w, 16));
+                Assert.Equal(-start, BitConverter.ToSingle(w, 20));
+                Assert.Equal(stop + 0.5f, BitConverter.ToSingle(w, 16 + 32 * (stop - start)));
+            }
+            Assert.Contains(windows, w => BitConverter.ToInt32(w, 12) == 200);
+            Assert.True(BitConverter.ToInt32(windows[count - 1], 4) > BitConverter.ToInt32(windows[0], 4));
             Assert.True(channel.SweepCount > 0);
         }
         [Fact]

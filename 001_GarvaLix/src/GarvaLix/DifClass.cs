@@ -354,7 +354,7 @@ namespace GarvaLix
       {
         m_bStarted = true;
       }
-      else
+      else if (mobius != null)
       {
         var dataFilterStarted = mobius.IsStarted;
       }

@@ -176,6 +176,10 @@ namespace Tests.Ham
             Assert.Equal(103f, port1[1].frwd_brdg[1]);
             Assert.Equal(203f, port2[1].port2.bwd.imag);
             Assert.Equal(102f, port2[1].rev_brdg[0]);
+            // Fed data of another size becomes the count that the timer reads.
+            dif.InputFowardData(a, b1, b2, n - 1);
+            dif.InputReverseData(b2, a, b1, n - 1);
+            Assert.Equal(n - 1, DifTestClass.fileNumPoints);
 
             // Each file holds records of three tokens, the first skipped; a missing file is zeros.
             File.WriteAllText("a.txt", " 1 0.25 -4\n 2 1e1 3\n 3 0.5");
@@ -186,6 +190,11 @@ namespace Tests.Ham
             Assert.Equal(-4f, port3[0].port1.bwd.imag);
             Assert.Equal(0f, port3[0].port2.bwd.real);
             Assert.Equal(3f, port3[1].rev_brdg[1]);
+            // Tabs and line breaks end a token as spaces do.
+            File.WriteAllText("b.txt", "1\t0.5\t-1\r\n2\t7\t8\r\n");
+            dif.ImportTraceData("b.txt", "b.txt", "b.txt", "b.txt", DspConst.PORT_NUM_TYPE.PORT_NUM_3);
+            Assert.Equal(2, DifTestClass.fileNumPoints);
+            Assert.Equal(7f, dif.GetPortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_3)[1].port1.bwd.real);
         }
 
         [Fact]

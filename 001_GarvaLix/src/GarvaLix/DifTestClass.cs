@@ -29,6 +29,7 @@ DifClass
         unsafe protected FloatPair* spare11Buffer;
         unsafe protected FloatPair* spare21Buffer;
         protected System.Timers.Timer timer;
+        private static readonly object portBufferLock = new object();
 
         unsafe protected FloatPair* a3Buffer;
         unsafe protected FloatPair* a4Buffer;
@@ -139,12 +140,12 @@ DifClass
 
             char[] c = new char[4];
             c[0] = ' ';
-            c[1] = ' ';
-            c[2] = ' ';
-            c[3] = ' ';
+            c[1] = '\n';
+            c[2] = '\r';
+            c[3] = '\t';
 
-            // The separator array holds only spaces, so newlines and tabs stay inside tokens. Runs
-            // of spaces give empty tokens, and the loop below drops them.
+            // The separator array holds spaces, line breaks and tabs, so each of them ends a token. Runs
+            // of separators give empty tokens, and the loop below drops them.
             string[] splitMeEquallyDumbass = tmpStr.Split(c);
 
             int length = splitMeEquallyDumbass.Length;
@@ -555,12 +556,19 @@ DifClass
         {
             Exception exc = null;
 
-            // The buffer is rebuilt only when the size changes. CreatePortBuffer frees the old
-            // buffer itself, so the Delete call beforehand is harmless.
-            if (fileNumPoints != numPoints)
+            // A new size frees both port buffers and becomes the count the timer reads, so each
+            // port's buffer is rebuilt at that size by its own input call.
+            lock (portBufferLock)
             {
-                this.DeletePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1);
-                this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1, numPoints);
+                if (fileNumPoints != numPoints)
+                {
+                    this.DeleteAllPortBuffers();
+                    fileNumPoints = numPoints;
+                }
+                if (GetPortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1) == null)
+                {
+                    this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1, numPoints);
+                }
             }
             try
             {
@@ -602,10 +610,17 @@ DifClass
         {
             Exception exc = null;
 
-            if (fileNumPoints != numPoints)
+            lock (portBufferLock)
             {
-                this.DeletePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2);
-                this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2, numPoints);
+                if (fileNumPoints != numPoints)
+                {
+                    this.DeleteAllPortBuffers();
+                    fileNumPoints = numPoints;
+                }
+                if (GetPortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2) == null)
+                {
+                    this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2, numPoints);
+                }
             }
             try
             {
@@ -845,6 +860,8 @@ DifClass
                  }
 
                  tc = null;
+                 lock (DifTestClass.portBufferLock)
+                 {
                  try
                  {
                      if (DifTestClass.systemMode == SystemMode.VESUIUS)
@@ -908,6 +925,7 @@ DifClass
                  // Sends the number of triggers that ConfigureChannelTrigger produced to the
                  // driver interface for this mode.
                  HelperFuncs.SendMessageBlockToDspUnit(42405u, (byte)tc->num_triggers, portBuffer);
+                 }
                  switch (DifTestClass.systemMode)
                  {
                      case SystemMode.VESUIUS:
@@ -1055,13 +1073,14 @@ DifClass
         [HandleProcessCorruptedStateExceptions]
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            // A managed dispose passes straight to the base. The unmanaged buffers are released
-            // only on the disposing == false path.
+            // The unmanaged buffers are released on both the disposing and finalizing paths
+            // before the base is disposed.
             if (disposing)
             {
                 try
                 {
                     this.DisposeManaged();
+                    this.ReleaseUnmanaged();
                 }
                 finally
                 {

@@ -128,6 +128,7 @@ namespace GarvaLix
 			{
 				// get rid of managed resources
 				DisposeManagedResources();
+				DisposeUnmanagedResources();
 
 			}
 			else

@@ -90,6 +90,7 @@ namespace GarvaLix
             {
                 // Config, exec and query are all built over the same data filter, so the channel
                 // sees one consistent device connection.
+                GetDifClass();
                 Mobius_USB_Interface_ONEPort.DspConfig DspConf = new Mobius_USB_Interface_ONEPort.DspConfig(difClass.GetDataFilter());
                 IDspExec dspExec = new Mobius_USB_Interface_ONEPort.DspExec(difClass.GetDataFilter(), DspConf);
                 Mobius_USB_Interface_ONEPort.DspQuery DspQ = new Mobius_USB_Interface_ONEPort.DspQuery(difClass.GetDataFilter());

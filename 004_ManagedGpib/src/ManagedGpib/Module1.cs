@@ -613,6 +613,10 @@ internal partial class Module1
                 }
                 uint offset = 0u;
                 bool matched = false;
+                if (choicesLength == 0u)
+                {
+                    result = 70;
+                }
                 // The offset moves past each alternative and its '|'. choiceIndex counts the
                 // alternatives tried, so it ends up as the index of the one that matched.
                 while (!matched && offset < choicesLength)

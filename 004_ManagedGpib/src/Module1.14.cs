@@ -302,7 +302,7 @@ internal partial class Module1
 		// The 1523/1522 handlers differ only in the third argument (a selector from 1 to 15) and
 		// in whether the fifth argument comes from 149298 or is a fixed 12 or 0. Keep each
 		// selector paired with the same code when editing.
-		return z(val, 1524, (int)*(short*)((byte*)val + 149294), 7, 0, (int)*(short*)((byte*)val + 149298), 0);
+		return z(val, 1523, (int)*(short*)((byte*)val + 149294), 7, 0, (int)*(short*)((byte*)val + 149298), 0);
 	}
 
 	internal static unsafe uint bc4(com2_session* val, ComVariant* @var)

@@ -162,10 +162,9 @@ internal partial class Module1
         int secondary = *(short*)((nint)val + 149296);
         channel = *(short*)((nint)val + 149294);
         buffer = (k5*)((nint)val + 3339);
-        // Uses command number 1335 with a secondary address, whereas the paired setter cjm sends
-        // 1339. Any change to either number must be checked against the back end before the two
-        // are made to agree.
-        result = a(val, 1335, channel, secondary, 0, 0, 0, (sbyte*)buffer, 1024);
+        // Uses command number 1339 with a secondary address, the same number the paired setter cjm
+        // sends. Any change to either number must be checked against the back end and made to both.
+        result = a(val, 1339, channel, secondary, 0, 0, 0, (sbyte*)buffer, 1024);
         if (result == 0)
         {
             result = z(val, (sbyte*)buffer);

@@ -261,6 +261,7 @@ namespace operatinghours
                 if (System.IO.File.Exists(fileNameOld))
                 {   // file exist now check for size
                     System.IO.FileInfo fi = new System.IO.FileInfo(fileNameOld);
+                    Boolean copied = false;
                     if (fi.Length > 0)
                     {  // transfer to the new directory.
                         try
@@ -270,6 +271,7 @@ namespace operatinghours
                                 System.IO.File.SetAttributes(fileName1, System.IO.FileAttributes.Normal);
                             }
                             System.IO.File.Copy(fileNameOld, fileName1, true);
+                            copied = true;
                         }
                         catch
                         {
@@ -282,6 +284,7 @@ namespace operatinghours
                                 System.IO.File.SetAttributes(fileName2, System.IO.FileAttributes.Normal);
                             }
                             System.IO.File.Copy(fileNameOld, fileName2, true);
+                            copied = true;
                         }
                         catch
                         {
@@ -290,8 +293,11 @@ namespace operatinghours
                     }
                     try
                     {
-                        System.IO.File.SetAttributes(fileNameOld, System.IO.FileAttributes.Normal);
-                        System.IO.File.Delete(fileNameOld);
+                        if (copied || fi.Length == 0)
+                        {
+                            System.IO.File.SetAttributes(fileNameOld, System.IO.FileAttributes.Normal);
+                            System.IO.File.Delete(fileNameOld);
+                        }
                     }
                     catch
                     {
@@ -392,11 +398,12 @@ namespace operatinghours
 					}
 
 					IFormatter formatter = new SoapFormatter();
-					Stream file = new FileStream(fileName, FileMode.Create);
+					Stream file = null;
 
 					// Serialize the data into the file.
 					try
 					{
+						file = new FileStream(fileName, FileMode.Create);
 						using (file)
 						{
 							formatter.Serialize(file, stuff);
@@ -412,17 +419,18 @@ namespace operatinghours
 					catch (System.Exception)
 					{
 						cannotContinue = false;
-						file.Close();
+						file?.Close();
 					}
 
 					if (!cannotContinue)
 					{   // try alternate file.
 						IFormatter aformatter = new SoapFormatter();
-						Stream alternateFile2 = new FileStream(alternateFile, FileMode.Create);
+						Stream alternateFile2 = null;
 
 						// Serialize the data into the file.
 						try
 						{
+							alternateFile2 = new FileStream(alternateFile, FileMode.Create);
 							using (file)
 							{
 								aformatter.Serialize(alternateFile2, stuff);
@@ -438,7 +446,7 @@ namespace operatinghours
 						catch (System.Exception)
 						{
 							cannotContinue = false;
-							alternateFile2.Close();
+							alternateFile2?.Close();
 						}
 					}
 				}
@@ -452,12 +460,13 @@ namespace operatinghours
 				// first we try overall file.
 				IFormatter formatter = new SoapFormatter();
 				formatter.Binder = new SerialDataBinder();
-				Stream file = new FileStream(fileName1, FileMode.Open, FileAccess.Read);
+				Stream file = null;
 
 				// Deserialize the file.
 				SerialData stuff = null;
 				try
 				{
+					file = new FileStream(fileName1, FileMode.Open, FileAccess.Read);
 					using (file)
 					{
 						stuff = (SerialData)formatter.Deserialize(file);
@@ -473,18 +482,19 @@ namespace operatinghours
 				catch (System.Exception)
 				{
 					cannotContinue = false;
-					file.Close();
+					file?.Close();
 				}
 
 				if (!cannotContinue)
 				{   // try alternate file.
 					IFormatter formatter2 = new SoapFormatter();
 					formatter2.Binder = new SerialDataBinder();
-					Stream file2 = new FileStream(fileName2, FileMode.Open, FileAccess.Read);
+					Stream file2 = null;
 
 					// Deserialize the data into the file.
 					try
 					{
+						file2 = new FileStream(fileName2, FileMode.Open, FileAccess.Read);
 						using (file2)
 						{
 							stuff = (SerialData)formatter2.Deserialize(file2);
@@ -500,7 +510,7 @@ namespace operatinghours
 					catch (System.Exception)
 					{
 						cannotContinue = false;
-						file2.Close();
+						file2?.Close();
 					}
 				}
 				return stuff;

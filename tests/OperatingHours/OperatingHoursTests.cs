@@ -79,6 +79,14 @@ namespace Tests.OperatingHours
                 Assert.False(File.Exists(File2));
                 for (int i = 0; i < 12; i++) Call(form, "timer1_Tick");
                 Assert.True(File.Exists(File2));
+
+                // A file that cannot be opened sends the save to the other, and is read as none.
+                File.Delete(File1);
+                Directory.CreateDirectory(File1);
+                for (int i = 0; i < 12; i++) Call(form, "timer1_Tick");
+                Assert.Contains(string.Format("<OperatingSeconds>{0}</OperatingSeconds>", Operating.sd.OperatingSeconds), File.ReadAllText(File2));
+                File.Delete(File2);
+                Assert.Null(new Operating.Serializer().FromStream());
             });
         }
 

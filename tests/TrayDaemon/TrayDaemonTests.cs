@@ -21,7 +21,6 @@ namespace Tests.TrayDaemon
         public TrayDaemonTests()
         {
             machine = (StateMachine)Get(form, "stateMachine");
-            ((Thread)Get(machine, "controlThread")).IsBackground = true; // it never ends by itself
             typeof(StateMachine).GetField("lastMsg", Any).SetValue(null, null);
             form.Handle.ToString(); // BeginInvoke needs the handle
         }

@@ -62,6 +62,7 @@ namespace ShockLineTrayDaemon
 
             // Create control thread
             controlThread = new Thread(ControlThread);
+            controlThread.IsBackground = true;
             // Starting control thread
             controlThread.Start();
 

@@ -35,7 +35,7 @@ namespace BrireZo
         /// and CajaClearLog clears whichever log was opened last.
         /// </summary>
         private static EventLog Log = null;
-        protected static string path = "";
+        protected static string path;
 
         //Sources
         //  STANDARD     = "CJDebug"

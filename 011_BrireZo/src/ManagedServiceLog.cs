@@ -36,7 +36,7 @@ namespace BrireZo
         /// on the last log opened.
         /// </summary>
         private static EventLog Log = null;
-        protected static string path = "";
+        protected static string path;
 
         //Sources
         //  STANDARD     = "Debug"

@@ -111,9 +111,9 @@ namespace Tests.Ham
             // Krakatoa makes no hardware check: its USB channel fails on first use instead.
             HamClassFactoryKrakatoa krakatoa = HamClassFactoryKrakatoa.Instance;
             krakatoa.SetSimulationMode(false);
-            Assert.IsType<DifClass>(krakatoa.GetDifClass());
             DspConst.DSP_VERSION version = new DspConst.DSP_VERSION();
             Assert.Throws<InvalidOperationException>(() => krakatoa.GetDspChannel(0).Query.GetDspFirmwareVersion(ref version));
+            Assert.IsType<DifClass>(krakatoa.GetDifClass());
         }
 
         [Fact]

@@ -251,6 +251,7 @@ namespace GarvaLix
             {
                 if (this.hamConfig.DataSource > 0)
                 {
+                    this.GetDifClass();
                     dspConfig = new Mobius_USB_Interface_Krakatoa.DspConfig(this.difClass.GetDataFilter());
                     dspExec = new Mobius_USB_Interface_Krakatoa.DspExec(this.difClass.GetDataFilter(), (Mobius_USB_Interface_Krakatoa.DspConfig)dspConfig);
                     dspQuery = new Mobius_USB_Interface_Krakatoa.DspQuery(this.difClass.GetDataFilter());
@@ -397,6 +398,7 @@ namespace GarvaLix
             {
                 if (this.hamConfig.DataSource > 0)
                 {
+                    this.GetDifClass();
                     dspConfig = new Mobius_USB_Interface_Vesuvius.DspConfig(this.difClass.GetDataFilter());
                     dspExec = new Mobius_USB_Interface_Vesuvius.DspExec(this.difClass.GetDataFilter(), (Mobius_USB_Interface_Vesuvius.DspConfig)dspConfig);
                     dspQuery = new Mobius_USB_Interface_Vesuvius.DspQuery(this.difClass.GetDataFilter());
@@ -549,6 +551,7 @@ namespace GarvaLix
             {
                 if (this.hamConfig.DataSource > 0)
                 {
+                    this.GetDifClass();
                     dspConfig = new Mobius_USB_Interface_KittyHawk.DspConfig(this.difClass.GetDataFilter());
                     dspExec = new Mobius_USB_Interface_KittyHawk.DspExec(this.difClass.GetDataFilter(), (Mobius_USB_Interface_KittyHawk.DspConfig)dspConfig);
                     dspQuery = new Mobius_USB_Interface_KittyHawk.DspQuery(this.difClass.GetDataFilter());
@@ -759,6 +762,7 @@ namespace GarvaLix
             {
                 if (this.hamConfig.DataSource > 0)
                 {
+                    this.GetDifClass();
                     dspConfig = new Mobius_USB_Interface_Armada.DspConfig(this.difClass.GetDataFilter());
                     dspExec = new Mobius_USB_Interface_Armada.DspExec(this.difClass.GetDataFilter(), (Mobius_USB_Interface_Armada.DspConfig)dspConfig);
                     dspQuery = new Mobius_USB_Interface_Armada.DspQuery(this.difClass.GetDataFilter());

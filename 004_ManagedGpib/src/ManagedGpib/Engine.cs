@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     // Settings kept in the state block. Each sits where the engine's stored-value report
-    // (d(state, selector) of Module1.27) reads it: selector 4 the GPIB address, 12 the IP port, 16
+    // (d(state, selector) of Module1.SettingSequences.cs) reads it: selector 4 the GPIB address, 12 the IP port, 16
     // the TCP port. The command language is the reporting mode at 4400 that the status model
     // switches on.
     internal const int GpibAddressOffset = 4392;
@@ -39,7 +39,7 @@ internal partial class Module1
     internal static uint u31;
     internal static unsafe sbyte* u33;
 
-    /// <summary>Set when the engine is asked to stop waiting (Module1.26 bo).</summary>
+    /// <summary>Set when the engine is asked to stop waiting (bo of Module1.StatusRegisters.cs).</summary>
     internal static bool iq6;
 
     internal const double qfx = 0.0;
@@ -225,7 +225,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The status registers, in the layout that the register reset of Module1.26 walks: 17
+    /// The status registers, in the layout that the register reset of Module1.StatusRegisters.cs walks: 17
     /// operation, 18 questionable and 19 questionable limit, then 5 to 16 in single blocks,
     /// three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
     /// </summary>
@@ -261,7 +261,7 @@ internal partial class Module1
 
     /// <summary>
     /// A field of an indexed register: 1 state, 2 positive filter, 3 negative filter, 4 event
-    /// (latched condition), others the enable, as the register writers of Module1.26 number them.
+    /// (latched condition), others the enable, as the register writers of Module1.StatusRegisters.cs number them.
     /// </summary>
     internal static unsafe uint* a(k5* val, short index, ushort register, ushort field)
     {

@@ -7,7 +7,7 @@ using System.Text;
 /// The engine's input and output routines that the built Module1 files call and no file holds:
 /// query responses, the middle tier's settings and texts, the report printer's writers and the
 /// parse-context readers. One-letter names used by the built files forward to the descriptive
-/// names of Module1.28 that stand for the same routine.
+/// names of Module1.SettingCommands.cs that stand for the same routine.
 /// </summary>
 internal partial class Module1
 {
@@ -95,7 +95,7 @@ internal partial class Module1
         return FormatCommand(val, command, first, second, third, fourth, fifth, buffer, size);
     }
 
-    // The middle tier's settings, through Module1.28's stand-ins for them.
+    // The middle tier's settings, through the stand-ins of Module1.SettingCommands.cs for them.
     internal static unsafe uint e(k5* val, int setting, int index, int channel, int slot, int element, int unit, int value)
     {
         return WriteSettingValue(val, setting, index, channel, slot, element, unit, value);

@@ -797,7 +797,7 @@ internal partial class Module1
         return result;
     }
 
-#if MANAGEDGPIB_HANDLERS // only the handlers call bp; its f and ap are routines of Module1.27, left out
+#if MANAGEDGPIB_HANDLERS // only the handlers call bp; its f and ap are routines of Module1.SettingSequences.cs, left out
     internal static unsafe uint bp(k5* val)
     {
         f(val, (ushort)13);

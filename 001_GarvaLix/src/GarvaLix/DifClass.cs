@@ -367,9 +367,9 @@ namespace GarvaLix
 
     // Called by the IDisposable interface
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
       {
         CleanupInternal();
         return;

@@ -73,7 +73,7 @@ namespace GarvaLix
 
 		public abstract IDif GetDifClass();
 
-        public abstract void SetSimulationMode([MarshalAs(UnmanagedType.U1)] bool A_0);
+        public abstract void SetSimulationMode([MarshalAs(UnmanagedType.U1)] bool isSimulation);
 
         public virtual IDspSystemChannel GetDspSystemChannel()
         {
@@ -87,8 +87,8 @@ namespace GarvaLix
 		//  virtual function
         public virtual IDif HandleSimulation()
         {
-            string text;
-            string text2;
+            string workingdir;
+            string ipTrace1;
 			IDif result;
 			IDif simulatedDif = null;
 
@@ -96,29 +96,29 @@ namespace GarvaLix
             {
                 if (this.difTestClass == null)
                 {
-                    text = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
+                    workingdir = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
 
-                    text2 = text + "\\A1F.TXT";
+                    ipTrace1 = workingdir + "\\A1F.TXT";
 
-                    if (!File.Exists(text2))
+                    if (!File.Exists(ipTrace1))
                     {
-                        text = "..\\Dependencies\\DataFiles";
-                        text2 = text + "\\A1F.TXT";
+                        workingdir = "..\\Dependencies\\DataFiles";
+                        ipTrace1 = workingdir + "\\A1F.TXT";
                     }
-                    string text3 = text + "\\A1F.TXT";
-                    string text4 = text + "\\B1F.TXT";
-                    string text5 = text + "\\B2F.TXT";
-                    string text6 = text + "\\A2R.TXT";
-                    string text7 = text + "\\A2R.TXT";
-                    string text8 = text + "\\B1R.TXT";
-                    string text9 = text + "\\B2R.TXT";
+                    string ipTrace = workingdir + "\\A1F.TXT";
+                    string nfTrace = workingdir + "\\B1F.TXT";
+                    string srlTrace = workingdir + "\\B2F.TXT";
+                    string ipTraceU2 = workingdir + "\\A2R.TXT";
+                    string opTraceU2 = workingdir + "\\A2R.TXT";
+                    string nfTraceU2 = workingdir + "\\B1R.TXT";
+                    string srlTraceU2 = workingdir + "\\B2R.TXT";
 
                     DifTestClass difTestClass = new DifTestClass(SystemMode.CalMode);
                     this.difTestClass = difTestClass;
-                    difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
-                    this.difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
+                    difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
+                    this.difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
                 }
                 simulatedDif = this.difTestClass;
             }
@@ -182,9 +182,9 @@ namespace GarvaLix
         }
 
         [ HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 this.DisposeManaged();
                 return;
@@ -600,8 +600,8 @@ namespace GarvaLix
         //  virtual function
         public override  IDif HandleSimulation()
         {
-            string text;
-            string text2;
+            string workingdir;
+            string ipTrace1;
             IDif result;
             IDif simulatedDif = null;
 
@@ -609,29 +609,29 @@ namespace GarvaLix
             {
                 if (this.difTestClass == null)
                 {
-                    text = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
+                    workingdir = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
 
-                    text2 = text + "\\A1F.TXT";
+                    ipTrace1 = workingdir + "\\A1F.TXT";
 
-                    if (!File.Exists(text2))
+                    if (!File.Exists(ipTrace1))
                     {
-                        text = "..\\Dependencies\\DataFiles";
-                        text2 = text + "\\A1F.TXT";
+                        workingdir = "..\\Dependencies\\DataFiles";
+                        ipTrace1 = workingdir + "\\A1F.TXT";
                     }
-                    string text3 = text + "\\A1F.TXT";
-                    string text4 = text + "\\B1F.TXT";
-                    string text5 = text + "\\B2F.TXT";
-                    string text6 = text + "\\A2R.TXT";
-                    string text7 = text + "\\A2R.TXT";
-                    string text8 = text + "\\B1R.TXT";
-                    string text9 = text + "\\B2R.TXT";
+                    string ipTrace = workingdir + "\\A1F.TXT";
+                    string nfTrace = workingdir + "\\B1F.TXT";
+                    string srlTrace = workingdir + "\\B2F.TXT";
+                    string ipTraceU2 = workingdir + "\\A2R.TXT";
+                    string opTraceU2 = workingdir + "\\A2R.TXT";
+                    string nfTraceU2 = workingdir + "\\B1R.TXT";
+                    string srlTraceU2 = workingdir + "\\B2R.TXT";
 
                     DifTestClass difTestClass = new DifTestClass(SystemMode.KH_CalMode);
                     this.difTestClass = difTestClass;
-                    difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
-                    this.difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
+                    difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
+                    this.difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
                 }
                 simulatedDif = this.difTestClass;
             }
@@ -811,8 +811,8 @@ namespace GarvaLix
         //  virtual function
         public override IDif HandleSimulation()
         {
-            string text;
-            string text2;
+            string workingdir;
+            string ipTrace1;
             IDif result;
             IDif simulatedDif = null;
 
@@ -820,29 +820,29 @@ namespace GarvaLix
             {
                 if (this.difTestClass == null)
                 {
-                    text = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
+                    workingdir = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Rendalor Company\\AC-VNA-Shockline\\Dependencies\\DataFiles";
 
-                    text2 = text + "\\A1F.TXT";
+                    ipTrace1 = workingdir + "\\A1F.TXT";
 
-                    if (!File.Exists(text2))
+                    if (!File.Exists(ipTrace1))
                     {
-                        text = "..\\Dependencies\\DataFiles";
-                        text2 = text + "\\A1F.TXT";
+                        workingdir = "..\\Dependencies\\DataFiles";
+                        ipTrace1 = workingdir + "\\A1F.TXT";
                     }
-                    string text3 = text + "\\A1F.TXT";
-                    string text4 = text + "\\B1F.TXT";
-                    string text5 = text + "\\B2F.TXT";
-                    string text6 = text + "\\A2R.TXT";
-                    string text7 = text + "\\A2R.TXT";
-                    string text8 = text + "\\B1R.TXT";
-                    string text9 = text + "\\B2R.TXT";
+                    string ipTrace = workingdir + "\\A1F.TXT";
+                    string nfTrace = workingdir + "\\B1F.TXT";
+                    string srlTrace = workingdir + "\\B2F.TXT";
+                    string ipTraceU2 = workingdir + "\\A2R.TXT";
+                    string opTraceU2 = workingdir + "\\A2R.TXT";
+                    string nfTraceU2 = workingdir + "\\B1R.TXT";
+                    string srlTraceU2 = workingdir + "\\B2R.TXT";
 
                     DifTestClass difTestClass = new DifTestClass(SystemMode.ArmadaCalMode);
                     this.difTestClass = difTestClass;
-                    difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
-                    this.difTestClass.ImportTraceData(text2, text3, text4, text5, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
-                    this.difTestClass.ImportTraceData(text6, text7, text8, text9, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
+                    difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_1);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_2);
+                    this.difTestClass.ImportTraceData(ipTrace1, ipTrace, nfTrace, srlTrace, DspConst.PORT_NUM_TYPE.PORT_NUM_3);
+                    this.difTestClass.ImportTraceData(ipTraceU2, opTraceU2, nfTraceU2, srlTraceU2, DspConst.PORT_NUM_TYPE.PORT_NUM_4);
                 }
                 simulatedDif = this.difTestClass;
             }

@@ -133,28 +133,28 @@ DifClass
         {
             timer.Enabled = false;
             StreamReader sr = new StreamReader(value);
-            string tmpStr = sr.ReadToEnd();
+            string contents = sr.ReadToEnd();
             int j;
             string[] target;
             int i2;
 
-            char[] c = new char[4];
-            c[0] = ' ';
-            c[1] = '\n';
-            c[2] = '\r';
-            c[3] = '\t';
+            char[] separators = new char[4];
+            separators[0] = ' ';
+            separators[1] = '\n';
+            separators[2] = '\r';
+            separators[3] = '\t';
 
             // The separator array holds spaces, line breaks and tabs, so each of them ends a token. Runs
             // of separators give empty tokens, and the loop below drops them.
-            string[] splitMeEquallyDumbass = tmpStr.Split(c);
+            string[] tokens = contents.Split(separators);
 
-            int length = splitMeEquallyDumbass.Length;
+            int length = tokens.Length;
             target = new string[length];
             j = 0;
-            for (i2 = 0; i2 < splitMeEquallyDumbass.Length; i2++)
+            for (i2 = 0; i2 < tokens.Length; i2++)
             {
 
-                string s = splitMeEquallyDumbass[i2];
+                string s = tokens[i2];
                 if (s.Length != 0)
                 {
                     target[j] = s;
@@ -225,18 +225,17 @@ DifClass
         {
             FloatPair* rd;
             int num;
-            int cc;
+            int tokenCount;
 
-            cc = count * 3;
-            if (cc > 0)
+            tokenCount = count * 3;
+            if (tokenCount > 0)
             {
                 num = 2;
                 rd = parseData;
-                int inttmp6 = cc - 1;
+                int lastToken = tokenCount - 1;
                 // This is the loop trip count. ((count*3 - 1) / 3) + 1 equals count, so count = 4
                 // gives 12 tokens and 4 iterations.
-                uint utmp6 = (uint)(inttmp6 / 3);
-                uint uintend6 = utmp6 + 1;
+                uint recordsLeft = (uint)(lastToken / 3) + 1;
                 do
                 {
                     IFormatProvider format;
@@ -259,8 +258,8 @@ DifClass
                     // The index advances to the next record. num moves through 2, 5, 8, and so on,
                     // so each read uses tokens num-1 and num.
                     num = num + 3;
-                    --uintend6;
-                } while (uintend6 > 0);
+                    --recordsLeft;
+                } while (recordsLeft > 0);
             }
         }
 

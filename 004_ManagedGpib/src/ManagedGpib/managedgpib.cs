@@ -265,7 +265,7 @@ internal class ShutdownHandlerStack : System.Collections.Stack
 
     [System.Security.SecurityCritical]
     [System.Runtime.ConstrainedExecution.PrePrepareMethod]
-    private void OnShutdown(object A_1, System.EventArgs A_2)
+    private void OnShutdown(object sender, System.EventArgs args)
     {
         bool lockTaken = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -285,7 +285,7 @@ internal class ShutdownHandlerStack : System.Collections.Stack
                 while (e.MoveNext())
                 {
                     System.EventHandler h = (System.EventHandler)e.Current;
-                    h.Invoke(A_1, A_2);
+                    h.Invoke(sender, args);
                 }
             }
             finally

@@ -20,19 +20,19 @@ internal partial class Module1
     /// application domain. Native code can then keep pointers to them.
     /// </summary>
     [FixedAddressValueType]
-    internal static w4 u37;
+    internal static PinnedStatic u37;
     [FixedAddressValueType]
     internal static int u4c;
     [FixedAddressValueType]
-    internal static w4 u4d;
+    internal static PinnedStatic u4d;
     [FixedAddressValueType]
     internal static int u4i;
     [FixedAddressValueType]
-    internal static w4 u4j;
+    internal static PinnedStatic u4j;
     [FixedAddressValueType]
     internal static bool u4l;
     [FixedAddressValueType]
-    internal static w4 u4m;
+    internal static PinnedStatic u4m;
     [FixedAddressValueType]
     internal static unsafe delegate*<void>* u45;
     [FixedAddressValueType]
@@ -163,7 +163,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void a(short p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2, k0 p3);
+    internal static extern void a(short p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2, ServiceRequestStatus p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]

@@ -153,7 +153,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void WriteStatusEx(k0 st)
+    internal static unsafe void WriteStatusEx(ServiceRequestStatus st)
     { a(p8j, st); }
 
     internal static unsafe void ClearRSQ5(short index)
@@ -204,7 +204,7 @@ internal partial class Module1
     /// Marks a request pending and sets bit 4 (value 16) only when requests are enabled and the
     /// mode is not 3. The status is reported afterwards either way.
     /// </summary>
-    internal static unsafe void SetRSQ5(k5* val, k0 status, k6* var)
+    internal static unsafe void SetRSQ5(k5* val, ServiceRequestStatus status, k6* var)
     {
         if (*((byte*)val + 4411) != 0 && *(ushort*)((byte*)val + 4400) != 3)
         {
@@ -281,7 +281,7 @@ internal partial class Module1
     /// passed through b before comparison. On a match the read position moves past the consumed
     /// characters and 1 is returned. On a mismatch it returns 0 and the position is unchanged.
     /// </summary>
-    internal static unsafe Int16 LookupString(k5* val, k6* var, k8* tkTable)
+    internal static unsafe Int16 LookupString(k5* val, k6* var, TokenEntry* tkTable)
     {
         Int16 tokenLength = *(Int16*)tkTable;
         sbyte* tkValue = (sbyte*)*(nint*)((byte*)tkTable + 8);

@@ -5,25 +5,25 @@ internal partial class Module1
     internal static unsafe void b(k5* val, [MarshalAs(UnmanagedType.U1)] bool clearAll)
     {
         byte* basePtr = (byte*)val;
-        a(val, (k9*)(basePtr + 142560), clearAll);
-        a(val, (k9*)(basePtr + 142580), clearAll);
-        a(val, (k9*)(basePtr + 142600), clearAll);
-        a(val, (k9*)(basePtr + 142620), clearAll);
-        a(val, (k9*)(basePtr + 142640), clearAll);
-        a(val, (k9*)(basePtr + 142720), clearAll);
-        a(val, (k9*)(basePtr + 142940), clearAll);
-        a(val, (k9*)(basePtr + 142960), clearAll);
-        a(val, (k9*)(basePtr + 143040), clearAll);
-        a(val, (k9*)(basePtr + 143060), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142560), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142580), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142600), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142620), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142640), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142720), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142940), clearAll);
+        a(val, (StatusRegister*)(basePtr + 142960), clearAll);
+        a(val, (StatusRegister*)(basePtr + 143040), clearAll);
+        a(val, (StatusRegister*)(basePtr + 143060), clearAll);
 
         short index = 0;
         do
         {
             // Each register block is 20 bytes, five ints, so index 0..2 here gives offsets 142660,
             // 142680 and 142700.
-            a(val, (k9*)(basePtr + (index + 7133) * 20), clearAll);
-            a(val, (k9*)(basePtr + (index + 7149) * 20), clearAll);
-            a(val, (k9*)(basePtr + (index + 7154) * 20), clearAll);
+            a(val, (StatusRegister*)(basePtr + (index + 7133) * 20), clearAll);
+            a(val, (StatusRegister*)(basePtr + (index + 7149) * 20), clearAll);
+            a(val, (StatusRegister*)(basePtr + (index + 7154) * 20), clearAll);
             index++;
         }
         while (index < 3);
@@ -33,14 +33,14 @@ internal partial class Module1
         {
             // Ten consecutive blocks from 142740, one per index 0..9, matching the 0..9 clamp in
             // the indexed dispatch.
-            a(val, (k9*)(basePtr + (index + 7137) * 20), clearAll);
-            a(val, (k9*)(basePtr + (index + 7157) * 20), clearAll);
+            a(val, (StatusRegister*)(basePtr + (index + 7137) * 20), clearAll);
+            a(val, (StatusRegister*)(basePtr + (index + 7157) * 20), clearAll);
             index++;
         }
         while (index < 10);
     }
 
-    internal static unsafe void a(k5* val, k9* register, [MarshalAs(UnmanagedType.U1)] bool clearAll)
+    internal static unsafe void a(k5* val, StatusRegister* register, [MarshalAs(UnmanagedType.U1)] bool clearAll)
     {
         int* fields = (int*)register;
         // State and latched condition are always cleared. The transition filters and enable
@@ -310,7 +310,7 @@ internal partial class Module1
 
     internal static unsafe void a(k5* val, ushort register, uint setBits, uint clearBits)
     {
-        k9* reg = e(val, register);
+        StatusRegister* reg = e(val, register);
         if (reg != null)
         {
             int* fields = (int*)reg;
@@ -388,7 +388,7 @@ internal partial class Module1
 
     internal static unsafe uint b(k5* val, ushort register, ushort field, int value)
     {
-        k9* reg = e(val, register);
+        StatusRegister* reg = e(val, register);
         if (reg != null)
         {
             int* fields = (int*)reg;
@@ -435,7 +435,7 @@ internal partial class Module1
 
     internal static unsafe void a(k5* val, short index, ushort register, uint setBits, uint clearBits)
     {
-        k9* reg = a(val, index, register);
+        StatusRegister* reg = a(val, index, register);
         if (reg != null)
         {
             int* fields = (int*)reg;
@@ -577,7 +577,7 @@ internal partial class Module1
     {
         // The stored selector is one-based, so a stored 1 gives index 0.
         short index = (short)(*(short*)((byte*)val + 149302) - 1);
-        k9* reg = a(val, index, register);
+        StatusRegister* reg = a(val, index, register);
         if (reg != null)
         {
             int* fields = (int*)reg;

@@ -35,7 +35,7 @@ internal partial class Module1
     }
 
     /// <summary>A service-request report of a channel.</summary>
-    internal static void a(short channel, [MarshalAs(UnmanagedType.U1)] bool requestsEnabled, [MarshalAs(UnmanagedType.U1)] bool force, k0 status)
+    internal static void a(short channel, [MarshalAs(UnmanagedType.U1)] bool requestsEnabled, [MarshalAs(UnmanagedType.U1)] bool force, ServiceRequestStatus status)
     {
         BusServiceRequest[channel & 15] = requestsEnabled || force;
     }

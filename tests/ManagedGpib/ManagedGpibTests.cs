@@ -152,7 +152,7 @@ namespace Tests.ManagedGpib
             {
                 fixed (byte* input = Text("calc2:parameter3"))
                 {
-                    Assert.Equal(0, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 16, (p9)1, suffixes, &count));
+                    Assert.Equal(0, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 16, (MatchMode)1, suffixes, &count));
                 }
                 Assert.Equal(2, count);
                 Assert.Equal(2u, suffixes[0]);
@@ -160,16 +160,16 @@ namespace Tests.ManagedGpib
                 count = 0;
                 fixed (byte* input = Text("CALC:PAR"))
                 {
-                    Assert.Equal(0, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 8, (p9)1, suffixes, &count));
+                    Assert.Equal(0, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 8, (MatchMode)1, suffixes, &count));
                 }
                 Assert.Equal(1u, suffixes[0]);
                 fixed (byte* input = Text("CALC0:PAR"))
                 {
-                    Assert.Equal(14, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 9, (p9)1, suffixes, &count));
+                    Assert.Equal(14, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 9, (MatchMode)1, suffixes, &count));
                 }
                 fixed (byte* input = Text("CALCU:PAR"))
                 {
-                    Assert.Equal(70, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 9, (p9)1, suffixes, &count));
+                    Assert.Equal(70, Module1.MatchPattern((sbyte*)p, 21, (sbyte*)input, 9, (MatchMode)1, suffixes, &count));
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace Tests.ManagedGpib
         [InlineData("-0.25", 25u, 2)]
         public void ParseNumberReadsEachRadix(string text, uint mantissa, int exponent)
         {
-            qf number;
+            ParsedNumber number;
             uint consumed;
             fixed (byte* p = Text(text))
             {
@@ -196,7 +196,7 @@ namespace Tests.ManagedGpib
         [Fact]
         public void ParseNumberRejectsBadSyntaxAndOverflow()
         {
-            qf number;
+            ParsedNumber number;
             uint consumed;
             fixed (byte* p = Text("#B"))
             {
@@ -212,7 +212,7 @@ namespace Tests.ManagedGpib
         public void ArgumentCountOutsideRequiredAndOptionalIsError50()
         {
             // Command 1: one required entry, one optional entry, then the end.
-            qc* table = stackalloc qc[8];
+            ParameterEntry* table = stackalloc ParameterEntry[8];
             for (int index = 0; index < 8; index++)
             {
                 *(nint*)((byte*)(table + index) + 8) = 0;
@@ -221,10 +221,10 @@ namespace Tests.ManagedGpib
             *(nint*)((byte*)(table + 4) + 8) = 1;
             *(int*)(table + 5) = 1;
             *(nint*)((byte*)(table + 5) + 8) = 1;
-            Assert.Equal(0, Module1.CheckArgumentCount(1, 1, (qb*)table));
-            Assert.Equal(0, Module1.CheckArgumentCount(1, 2, (qb*)table));
-            Assert.Equal(50, Module1.CheckArgumentCount(1, 0, (qb*)table));
-            Assert.Equal(50, Module1.CheckArgumentCount(1, 3, (qb*)table));
+            Assert.Equal(0, Module1.CheckArgumentCount(1, 1, (ParameterTable*)table));
+            Assert.Equal(0, Module1.CheckArgumentCount(1, 2, (ParameterTable*)table));
+            Assert.Equal(50, Module1.CheckArgumentCount(1, 0, (ParameterTable*)table));
+            Assert.Equal(50, Module1.CheckArgumentCount(1, 3, (ParameterTable*)table));
         }
     }
 }

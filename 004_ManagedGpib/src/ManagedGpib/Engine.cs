@@ -94,7 +94,7 @@ internal partial class Module1
     /// <summary>The state block's destructor: releases the managed-IO handle it holds.</summary>
     internal static unsafe void cc(k5* writer)
     {
-        lf* slot = (lf*)((byte*)writer + ManagedIOOffset);
+        ManagedIOHandle* slot = (ManagedIOHandle*)((byte*)writer + ManagedIOOffset);
         if (slot->Handle != 0)
         {
             FreeManagedIOHandle(slot);
@@ -102,9 +102,9 @@ internal partial class Module1
     }
 
     /// <summary>The managed-IO slot of the holder's state block, or null without one.</summary>
-    internal static unsafe lf* ManagedIOSlot(GpibState* holder)
+    internal static unsafe ManagedIOHandle* ManagedIOSlot(GpibState* holder)
     {
-        return holder == null || holder->Writer == 0 ? null : (lf*)((byte*)holder->Writer + ManagedIOOffset);
+        return holder == null || holder->Writer == 0 ? null : (ManagedIOHandle*)((byte*)holder->Writer + ManagedIOOffset);
     }
 
     /// <summary>Go to local: the front panel's local key leaves remote state.</summary>
@@ -213,13 +213,13 @@ internal partial class Module1
     }
 
     /// <summary>Reports the status to the bus for the current channel.</summary>
-    internal static unsafe void a(k5* val, k0 status)
+    internal static unsafe void a(k5* val, ServiceRequestStatus status)
     {
         a(*(short*)((byte*)val + ChannelOffset), *((byte*)val + RequestsEnabledOffset) != 0, false, status);
     }
 
     /// <summary>A status register by number, at index 0.</summary>
-    internal static unsafe k9* e(k5* val, ushort register)
+    internal static unsafe StatusRegister* e(k5* val, ushort register)
     {
         return a(val, (short)0, register);
     }
@@ -229,7 +229,7 @@ internal partial class Module1
     /// operation, 18 questionable and 19 questionable limit, then 5 to 16 in single blocks,
     /// three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
     /// </summary>
-    internal static unsafe k9* a(k5* val, short index, ushort register)
+    internal static unsafe StatusRegister* a(k5* val, short index, ushort register)
     {
         int offset;
         int count = 1;
@@ -256,7 +256,7 @@ internal partial class Module1
         {
             return null;
         }
-        return (k9*)((byte*)val + offset + index * 20);
+        return (StatusRegister*)((byte*)val + offset + index * 20);
     }
 
     /// <summary>
@@ -265,7 +265,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe uint* a(k5* val, short index, ushort register, ushort field)
     {
-        k9* reg = a(val, index, register);
+        StatusRegister* reg = a(val, index, register);
         if (reg == null)
         {
             return null;

@@ -442,17 +442,17 @@ internal partial class Module1
     /// Parses a numeric parameter with its unit into value: kind 1, mantissa (offset 4), exponent
     /// (8), sign and exponent-sign flags (12), unit (16). Text after the number goes to ParseUnit.
     /// </summary>
-    internal static unsafe byte a(sbyte* text, uint length, int units, qa* value)
+    internal static unsafe byte a(sbyte* text, uint length, int units, ParsedValue* value)
     {
-        qf number;
+        ParsedNumber number;
         uint consumed;
         *(int*)((byte*)&number + 8) = 0;
         byte result = ParseNumber(text, length, &number, &consumed);
         if (result == 0 && consumed < length)
         {
-            p6 unit = 0;
+            UnitCode unit = 0;
             sbyte prefix = 0;
-            result = ParseUnit(text + consumed, length - consumed, (qe*)&number, &unit, &prefix);
+            result = ParseUnit(text + consumed, length - consumed, &number, &unit, &prefix);
             *(int*)((byte*)value + 16) = (int)unit;
         }
         if (result == 0)

@@ -49,20 +49,20 @@ internal struct k6 { }
 
 /// <summary>A token table entry: required length (0), optional length (2), required text (8), optional text (16).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-internal struct k8 { }
+internal struct TokenEntry { }
 
 /// <summary>A status register: state, negative filter, positive filter, condition, enable.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 20)]
-internal struct k9 { }
+internal struct StatusRegister { }
 
 /// <summary>The status reported with a service request.</summary>
-internal struct k0
+internal struct ServiceRequestStatus
 {
     internal int Value;
 }
 
 /// <summary>A managed-IO handle slot: one pointer-sized GCHandle value.</summary>
-internal struct lf
+internal struct ManagedIOHandle
 {
     internal nint Handle;
 }
@@ -73,38 +73,34 @@ internal struct lf
 /// (20).
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-internal struct qa { }
+internal struct ParsedValue { }
 
 /// <summary>A table of parameter entries, four per command.</summary>
-internal struct qb { }
+internal struct ParameterTable { }
 
 /// <summary>A parameter entry: flags (offset 0), name (8) and definition (16).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-internal struct qc { }
-
-/// <summary>A parsed number: mantissa, exponent, flags.</summary>
-[StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct qe { }
+internal struct ParameterEntry { }
 
 /// <summary>A parsed number: mantissa (offset 0), exponent (4) and flags (8).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct qf { }
+internal struct ParsedNumber { }
 
 /// <summary>A parameter definition: choices (offset 0), default choice (8), kind (12), units (16).</summary>
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-internal struct qi { }
+internal struct ParameterDefinition { }
 
 /// <summary>A unit code.</summary>
-internal enum p6 { }
+internal enum UnitCode { }
 
 /// <summary>A parameter value kind: 1 number, 2 boolean, 3 choice, 4 string, 5 text, 6 expression.</summary>
-internal enum p8 { }
+internal enum ValueKind { }
 
 /// <summary>The pattern match mode: 0 header, 1 choice.</summary>
-internal enum p9 { }
+internal enum MatchMode { }
 
 /// <summary>A pinned static of the native runtime.</summary>
-internal struct w4
+internal struct PinnedStatic
 {
     internal nint Value;
 }

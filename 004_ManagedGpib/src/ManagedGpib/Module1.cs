@@ -78,7 +78,7 @@ internal partial class Module1
         }
 
         [SecuritySafeCritical]
-        internal static unsafe CManagedIO GetManagedIO(lf* handle)
+        internal static unsafe CManagedIO GetManagedIO(ManagedIOHandle* handle)
         {
             IntPtr pointer = new IntPtr(*(nint*)handle);
             // handle holds the pointer-sized GCHandle value set by StoreManagedIO.
@@ -88,7 +88,7 @@ internal partial class Module1
 
         [SecurityCritical]
         [DebuggerStepThrough]
-        internal static unsafe void FreeManagedIOHandle(lf* handle)
+        internal static unsafe void FreeManagedIOHandle(ManagedIOHandle* handle)
         {
             IntPtr pointer = new IntPtr(*(nint*)handle);
             GCHandle gcHandle = (GCHandle)pointer;
@@ -98,7 +98,7 @@ internal partial class Module1
             *(nint*)handle = 0;
         }
 
-        internal static unsafe lf* StoreManagedIO(lf* handle, CManagedIO managedIO)
+        internal static unsafe ManagedIOHandle* StoreManagedIO(ManagedIOHandle* handle, CManagedIO managedIO)
         {
             // A normal (non-pinned) handle keeps the managed object alive until
             // FreeManagedIOHandle is called, and each Store needs a matching Free.
@@ -181,7 +181,7 @@ internal partial class Module1
             return (void*)holder;
         }
 
-        internal static unsafe byte GetValueKind(qa* value, p8* kind, byte* flags)
+        internal static unsafe byte GetValueKind(ParsedValue* value, ValueKind* kind, byte* flags)
         {
             *(int*)kind = *(int*)value;
             if (*(int*)value == 1)
@@ -199,7 +199,7 @@ internal partial class Module1
             return 0;
         }
 
-        internal static unsafe byte GetUnit(qa* value, p6* unit)
+        internal static unsafe byte GetUnit(ParsedValue* value, UnitCode* unit)
         {
             if (*(int*)value != 1)
             {
@@ -209,7 +209,7 @@ internal partial class Module1
             return 0;
         }
 
-        internal static unsafe byte GetChoiceIndex(qa* value, byte* choice)
+        internal static unsafe byte GetChoiceIndex(ParsedValue* value, byte* choice)
         {
             if (*(int*)value != 3)
             {
@@ -219,7 +219,7 @@ internal partial class Module1
             return 0;
         }
 
-        internal static unsafe byte GetBooleanValue(qa* value, byte* flag)
+        internal static unsafe byte GetBooleanValue(ParsedValue* value, byte* flag)
         {
             if (*(int*)value != 2)
             {
@@ -234,7 +234,7 @@ internal partial class Module1
         /// negative (bit 1). Returns 20 if multiplying would pass uint.MaxValue and 40 if the value
         /// is not a number (kind 1). The sign bit is ignored.
         /// </summary>
-        internal static unsafe byte GetUIntValue(qa* value, uint* result)
+        internal static unsafe byte GetUIntValue(ParsedValue* value, uint* result)
         {
             if (*(int*)value != 1)
             {
@@ -265,7 +265,7 @@ internal partial class Module1
         /// Applies the exponent by repeated ×10 or ÷10, then the sign bit (bit 0). Returns 40 when
         /// the value is not a number.
         /// </summary>
-        internal static unsafe byte GetDoubleValue(qa* value, double* result)
+        internal static unsafe byte GetDoubleValue(ParsedValue* value, double* result)
         {
             if (*(int*)value != 1)
             {
@@ -296,7 +296,7 @@ internal partial class Module1
         /// Kinds 4 to 8 share the text layout: pointer, length, quote character. The text is not
         /// zero-terminated, so textLength must be used.
         /// </summary>
-        internal static unsafe byte GetStringValue(qa* value, sbyte** text, uint* textLength, sbyte* quote)
+        internal static unsafe byte GetStringValue(ParsedValue* value, sbyte** text, uint* textLength, sbyte* quote)
         {
             switch (*(int*)value)
             {
@@ -340,7 +340,7 @@ internal partial class Module1
         /// more than ten suffixes are needed, 14 for a bad suffix and 70 for no match. suffixCount
         /// is read as the first free slot and is updated only on success.
         /// </summary>
-        internal static unsafe byte MatchPattern(sbyte* pattern, uint patternLength, sbyte* input, uint inputLength, p9 mode, uint* suffixes, byte* suffixCount)
+        internal static unsafe byte MatchPattern(sbyte* pattern, uint patternLength, sbyte* input, uint inputLength, MatchMode mode, uint* suffixes, byte* suffixCount)
         {
             uint optionalStart = 0u;
             uint patternIndex = 0u;
@@ -542,7 +542,7 @@ internal partial class Module1
         /// zero ends the list. Bit 0 of the first word marks an entry optional. Returns 0 when
         /// count lies between the number of required and the total number of entries, otherwise 50.
         /// </summary>
-        internal static unsafe byte CheckArgumentCount(uint command, byte count, qb* table)
+        internal static unsafe byte CheckArgumentCount(uint command, byte count, ParameterTable* table)
         {
             byte required = 0;
             byte maximum = 0;
@@ -550,7 +550,7 @@ internal partial class Module1
             int baseIndex = (int)command * 4;
             do
             {
-                qc* parameter = (qc*)((byte*)table + (entry + baseIndex) * sizeof(qc));
+                ParameterEntry* parameter = (ParameterEntry*)((byte*)table + (entry + baseIndex) * sizeof(ParameterEntry));
                 if (*(nint*)((byte*)parameter + 8) == 0)
                 {
                     break;
@@ -577,13 +577,13 @@ internal partial class Module1
         /// it falls back to the typed parser for the definition's kind. When both fail, the lower
         /// error code of the two is returned.
         /// </summary>
-        internal static unsafe byte ParseParameter(sbyte* text, uint length, qc* parameter, qa* value, uint* suffixes, byte* suffixCount)
+        internal static unsafe byte ParseParameter(sbyte* text, uint length, ParameterEntry* parameter, ParsedValue* value, uint* suffixes, byte* suffixCount)
         {
             byte result = 0;
             sbyte* choices = null;
             byte choiceIndex = 0;
             bool choiceFound = false;
-            qi* definition = (qi*)(*(nint*)((byte*)parameter + 16));
+            ParameterDefinition* definition = (ParameterDefinition*)(*(nint*)((byte*)parameter + 16));
             // An empty parameter takes the definition's default choice. A default index of 255
             // means no default, and the result is 70.
             if (length == 0u)
@@ -642,7 +642,7 @@ internal partial class Module1
                     // result and still takes up a choice index.
                     if (alternativeLength > 0u)
                     {
-                        result = MatchPattern(choices + offset, alternativeLength, text, length, (p9)1, suffixes, suffixCount);
+                        result = MatchPattern(choices + offset, alternativeLength, text, length, (MatchMode)1, suffixes, suffixCount);
                     }
                     if (result == 0)
                     {
@@ -672,7 +672,7 @@ internal partial class Module1
                 return 0;
             }
             byte bestResult = result;
-            p8 kind = (p8)(*(int*)((byte*)definition + 12));
+            ValueKind kind = (ValueKind)(*(int*)((byte*)definition + 12));
             switch ((int)kind)
             {
                 case 1:
@@ -706,7 +706,7 @@ internal partial class Module1
         /// exponent. consumed covers the number and any trailing whitespace. Returns 40 for bad
         /// syntax and 20 for overflow. Example: "12.50e1" gives mantissa 125 and exponent 0.
         /// </summary>
-        internal static unsafe byte ParseNumber(sbyte* text, uint length, qf* number, uint* consumed)
+        internal static unsafe byte ParseNumber(sbyte* text, uint length, ParsedNumber* number, uint* consumed)
         {
             sbyte digit = 0;
             byte state = 0;
@@ -1117,7 +1117,7 @@ internal partial class Module1
             return result;
         }
 
-        internal static unsafe byte ParseUnit(sbyte* text, uint length, qe* number, p6* unit, sbyte* prefix)
+        internal static unsafe byte ParseUnit(sbyte* text, uint length, ParsedNumber* number, UnitCode* unit, sbyte* prefix)
         {
             return 0;
         }
@@ -1127,12 +1127,12 @@ internal partial class Module1
         /// counts as an escaped quote, while any other character after a closing quote fails with
         /// 40. An unterminated string gives 60. Other kinds store the text unchanged.
         /// </summary>
-        internal static unsafe byte ParseString(sbyte* text, uint length, p8 kind, qa* value)
+        internal static unsafe byte ParseString(sbyte* text, uint length, ValueKind kind, ParsedValue* value)
         {
             sbyte quote = 0;
             byte result = 0;
             byte insideQuotes = 1;
-            if (kind == (p8)4)
+            if (kind == (ValueKind)4)
             {
                 if (length == 0u)
                 {
@@ -1180,7 +1180,7 @@ internal partial class Module1
             // The stored text is a pointer into the input, not a copy, so it stays valid only
             // while the input buffer lives. For kind 4 the enclosing quotes are stripped: start +
             // 1 and length − 2.
-            if (kind == (p8)4)
+            if (kind == (ValueKind)4)
             {
                 *(nint*)((byte*)value + 8) = (nint)(text + 1);
                 *(int*)((byte*)value + 16) = (int)length - 2;
@@ -1200,7 +1200,7 @@ internal partial class Module1
         /// parentheses are allowed, but text outside the outer group gives 40 and unbalanced
         /// parentheses give 65. The depth is a byte, so nesting wraps beyond 255.
         /// </summary>
-        internal static unsafe byte ParseExpression(sbyte* text, uint length, qa* value)
+        internal static unsafe byte ParseExpression(sbyte* text, uint length, ParsedValue* value)
         {
             byte depth = 0;
             byte result = 0;

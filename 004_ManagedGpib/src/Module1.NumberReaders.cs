@@ -48,14 +48,14 @@ internal partial class Module1
     { return ad(val, *(short*)((byte*)val + 149298) + 840, 0, 0, 0, 0, 0); }
 
     /// <summary>
-    /// Reads a string into the 1024-byte scratch buffer at offset 3339, then passes it to z only if
+    /// Reads a string into the shared command buffer, then passes it to z only if
     /// the read succeeded. The four methods below follow the same pattern with other codes.
     /// </summary>
     internal static unsafe UInt32 ReadHSLSNumber(k5* val, k6* var)
     {
         UInt32 result;
-        sbyte* tmpstr = (sbyte*)val + 3339;
-        result = a(val, 1223, 0, 0, 0, 0, 0, tmpstr, 1024);
+        sbyte* tmpstr = (sbyte*)val + CommandBufferOffset;
+        result = a(val, 1223, 0, 0, 0, 0, 0, tmpstr, CommandBufferSize);
 
         if (result == 0)
             result = z(val, tmpstr);
@@ -64,8 +64,8 @@ internal partial class Module1
     internal static unsafe UInt32 ReadHSNumber(k5* val, k6* var)
     {
         UInt32 result;
-        sbyte* tmpstr = (sbyte*)val + 3339;
-        result = a(val, 1224, 0, 0, 0, 0, 0, tmpstr, 1024);
+        sbyte* tmpstr = (sbyte*)val + CommandBufferOffset;
+        result = a(val, 1224, 0, 0, 0, 0, 0, tmpstr, CommandBufferSize);
 
         if (result == 0)
             result = z(val, tmpstr);
@@ -74,8 +74,8 @@ internal partial class Module1
     internal static unsafe UInt32 ReadPSSNumber(k5* val, k6* var)
     {
         UInt32 result;
-        sbyte* tmpstr = (sbyte*)val + 3339;
-        result = a(val, 1225, 0, 0, 0, 0, 0, tmpstr, 1024);
+        sbyte* tmpstr = (sbyte*)val + CommandBufferOffset;
+        result = a(val, 1225, 0, 0, 0, 0, 0, tmpstr, CommandBufferSize);
 
         if (result == 0)
             result = z(val, tmpstr);
@@ -84,8 +84,8 @@ internal partial class Module1
     internal static unsafe UInt32 ReadSRENumber(k5* val, k6* var)
     {
         UInt32 result;
-        sbyte* tmpstr = (sbyte*)val + 3339;
-        result = a(val, 1226, 0, 0, 0, 0, 0, tmpstr, 1024);
+        sbyte* tmpstr = (sbyte*)val + CommandBufferOffset;
+        result = a(val, 1226, 0, 0, 0, 0, 0, tmpstr, CommandBufferSize);
 
         if (result == 0)
             result = z(val, tmpstr);
@@ -94,8 +94,8 @@ internal partial class Module1
     internal static unsafe UInt32 ReadTextNumber(k5* val, k6* var)
     {
         UInt32 result;
-        sbyte* tmpstr = (sbyte*)val + 3339;
-        result = a(val, 1230, 0, 0, 0, 0, 0, tmpstr, 1024);
+        sbyte* tmpstr = (sbyte*)val + CommandBufferOffset;
+        result = a(val, 1230, 0, 0, 0, 0, 0, tmpstr, CommandBufferSize);
 
         if (result == 0)
             result = z(val, tmpstr);

@@ -923,7 +923,7 @@ DifClass
                  }
                  // Sends the number of triggers that ConfigureChannelTrigger produced to the
                  // driver interface for this mode.
-                 HelperFuncs.SendMessageBlockToDspUnit(42405u, (byte)tc->num_triggers, portBuffer);
+                 HelperFuncs.SendMessageBlockToDspUnit(AC_ManagedDspTypes.TBS.TbsMsg.BlockSync, (byte)tc->num_triggers, portBuffer);
                  }
                  switch (DifTestClass.systemMode)
                  {

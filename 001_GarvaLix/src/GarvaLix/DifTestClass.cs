@@ -144,8 +144,8 @@ DifClass
             separators[2] = '\r';
             separators[3] = '\t';
 
-            // The separator array holds spaces, line breaks and tabs, so each of them ends a token. Runs
-            // of separators give empty tokens, and the loop below drops them.
+            // The separator array holds spaces, line breaks and tabs, so each of them ends a token.
+            // Runs of separators give empty tokens, and the loop below drops them.
             string[] tokens = contents.Split(separators);
 
             int length = tokens.Length;
@@ -404,12 +404,6 @@ DifClass
         virtual unsafe public void ImportTraceData(string a1, string a2, string b1, string b2, DspConst.PORT_NUM_TYPE drivingPort)
         {
 
-            Exception exA1 = null;
-            Exception exA2 = null;
-            Exception exB1 = null;
-            Exception exB2 = null;
-            Exception exc = null;
-
             bool noErr1 = true;
             bool noErr2 = true;
             bool noErr3 = true;
@@ -424,9 +418,8 @@ DifClass
             }
             catch (Exception exx)
             {
-                exA1= exx;
                 noErr1 = false;
-                System.Console.WriteLine(exA1+"Fail to load A1 file");
+                System.Console.WriteLine(exx+"Fail to load A1 file");
 
             }
 
@@ -436,9 +429,8 @@ DifClass
             }
             catch (Exception exx)
             {
-                exA2= exx;
                 noErr2 = false;
-                System.Console.WriteLine(exA2+"Fail to load A2 file");
+                System.Console.WriteLine(exx+"Fail to load A2 file");
 
             }
 
@@ -448,9 +440,8 @@ DifClass
             }
             catch (Exception exx)
             {
-                exB1 = exx;
                 noErr3 = false;
-                System.Console.WriteLine(exB1+"Fail to load B1 file");
+                System.Console.WriteLine(exx+"Fail to load B1 file");
 
             }
 
@@ -460,9 +451,8 @@ DifClass
             }
             catch (Exception exx)
             {
-                exB2 = exx;
                 noErr4 = false;
-                System.Console.WriteLine(exB2+"Fail to load B2 file");
+                System.Console.WriteLine(exx+"Fail to load B2 file");
 
             }
 
@@ -543,8 +533,7 @@ DifClass
             }
             catch (Exception ex)
             {
-                exc = ex;
-                System.Console.WriteLine(exc.Message);
+                System.Console.WriteLine(ex.Message);
                 throw;
             }
 
@@ -553,7 +542,6 @@ DifClass
 
         unsafe public override void InputFowardData(float[] A1, float[] B1, float[] B2, int numPoints)
         {
-            Exception exc = null;
 
             // A new size frees both port buffers and becomes the count the timer reads, so each
             // port's buffer is rebuilt at that size by its own input call.
@@ -599,15 +587,13 @@ DifClass
             }
             catch (Exception ex)
             {
-                exc = ex;
-                System.Console.WriteLine(exc.Message);
+                System.Console.WriteLine(ex.Message);
                 throw;
             }
         }
 
         unsafe public override void InputReverseData(float[] A2, float[] B1, float[] B2, int numPoints)
         {
-            Exception exc = null;
 
             lock (portBufferLock)
             {
@@ -651,8 +637,7 @@ DifClass
             }
             catch (Exception ex)
             {
-                exc = ex;
-                System.Console.WriteLine(exc.Message);
+                System.Console.WriteLine(ex.Message);
                 throw;
             }
         }
@@ -776,10 +761,7 @@ DifClass
         DspChannelArmada dspChannelArmada;
         DspChannelKrakatoa dspChannelKrakatoa;
         DspChannelVesuvius dspChannelVesuvius;
-        Exception ex;
-        Exception ex1 = null;
 
-        ex = null;
         ham = null;
        
         // If systemMode matches none of these values, ham stays null and the Stop call below
@@ -884,8 +866,7 @@ DifClass
                  }
                  catch (Exception exception)
                  {
-                     ex1 = exception;
-                     System.Console.WriteLine(ex1.Message);
+                     System.Console.WriteLine(exception.Message);
                      throw;
                  }
                  switch (DifTestClass.systemMode)
@@ -1049,8 +1030,7 @@ DifClass
                  }
                  catch (Exception exception1)
                  {
-                     ex = exception1;
-                     System.Console.WriteLine(ex.Message);
+                     System.Console.WriteLine(exception1.Message);
                      throw;
                  }
                  // A window that starts at 0 means a new sweep has begun on this channel, so the

@@ -753,7 +753,7 @@ DifClass
         DifTestClass ham;
         IDspChannelCollection pCollection;
         int startIndex;
-        DifBoard* portBuffer = null;
+        DifBoard* dspDriver = null;
         int num;
         ConfigMessage* tc;
         DspConst.PORT_NUM_TYPE port;
@@ -873,27 +873,27 @@ DifClass
                  {
                      case SystemMode.VESUIUS:
                          {
-                             portBuffer = HamClassFactoryVesuvius.Instance.GetDspDriverInterface();
+                             dspDriver = HamClassFactoryVesuvius.Instance.GetDspDriverInterface();
                              break;
                          }
                      case SystemMode.KRAKATOA:
                          {
-                             portBuffer = HamClassFactoryKrakatoa.Instance.GetDspDriverInterface();
+                             dspDriver = HamClassFactoryKrakatoa.Instance.GetDspDriverInterface();
                              break;
                          }
                      case SystemMode.ARMADA:
                          {
-                             portBuffer = HamClassFactoryArmada.Instance.GetDspDriverInterface();
+                             dspDriver = HamClassFactoryArmada.Instance.GetDspDriverInterface();
                              break;
                          }
                      case SystemMode.KITTYHAWK:
                          {
-                             portBuffer = HamClassFactoryKittyHawk.Instance.GetDspDriverInterface();
+                             dspDriver = HamClassFactoryKittyHawk.Instance.GetDspDriverInterface();
                              break;
                          }
                      case SystemMode.ONEPORT:
                          {
-                             portBuffer = HamClassFactoryONEPort.Instance.GetDspDriverInterface();
+                             dspDriver = HamClassFactoryONEPort.Instance.GetDspDriverInterface();
                              break;
                          }
                      default:
@@ -904,7 +904,7 @@ DifClass
                  }
                  // Sends the number of triggers that ConfigureChannelTrigger produced to the
                  // driver interface for this mode.
-                 HelperFuncs.SendMessageBlockToDspUnit(AC_ManagedDspTypes.TBS.TbsMsg.BlockSync, (byte)tc->num_triggers, portBuffer);
+                 HelperFuncs.SendMessageBlockToDspUnit(AC_ManagedDspTypes.TBS.TbsMsg.BlockSync, (byte)tc->num_triggers, dspDriver);
                  }
                  switch (DifTestClass.systemMode)
                  {

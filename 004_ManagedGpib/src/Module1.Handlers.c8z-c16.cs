@@ -707,8 +707,8 @@ internal partial class Module1
 
   internal unsafe static uint c5a(k5* val, k6* var)
   {
-    // Only sets the static iq6. No block field changes here, and the return is always 0.
-    iq6 = true;
+    // Only sets the static stopWaiting. No block field changes here, and the return is always 0.
+    stopWaiting = true;
     return 0U;
   }
 

@@ -154,10 +154,10 @@ internal partial class Module1
     }
 
     internal static unsafe void WriteStatusEx(ServiceRequestStatus st)
-    { a(p8j, st); }
+    { a(stateBlock, st); }
 
     internal static unsafe void ClearRSQ5(short index)
-    { ClearRSQ5(p8j, index); }
+    { ClearRSQ5(stateBlock, index); }
 
     /// <summary>
     /// Runs only while a service request is pending (byte 4410) and the mode at 4400 is not 3. It
@@ -187,11 +187,11 @@ internal partial class Module1
     }
 
     internal static unsafe void REN()
-    { e(p8j, true); }
+    { e(stateBlock, true); }
 
     internal static unsafe void SRQ(UInt16 statusRegister, [MarshalAs(UnmanagedType.U1)] bool force)
     {
-        b(p8j, statusRegister, force);
+        b(stateBlock, statusRegister, force);
     }
 
     internal static unsafe UInt32 gBindCheckEnabled(k5* val)
@@ -566,7 +566,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int RoundToInt32(k5* val, double value)
     {
-        double lowerLimit = -2.147483647e+09 - qfw - 0.5;
+        double lowerLimit = -2.147483647e+09 - 1.0 - 0.5;
         double upperLimit = 2.1474836465e+09;
         bool negative = false;
         int result;
@@ -576,7 +576,7 @@ internal partial class Module1
         else if (value > upperLimit)
             value = upperLimit;
 
-        if (value < qfx)
+        if (value < 0.0)
         {
             negative = true;
             value = -value;
@@ -591,7 +591,7 @@ internal partial class Module1
 
     /// <summary>
     /// Tries a based number first, then a decimal mantissa with an optional 'E' exponent. Either
-    /// result is multiplied by the double at offset 153232. On failure the number is left at qfx.
+    /// result is multiplied by the double at offset 153232. On failure the number is left at 0.0.
     /// </summary>
     internal static unsafe UInt32 ReadFormatedNumber(k5* val, k6* var, double* number)
     {
@@ -604,7 +604,7 @@ internal partial class Module1
         }
         else
         {
-            *number = qfx;
+            *number = 0.0;
             sbyte* text = (sbyte*)val + 264;
             Int32 intValue = ReadUntilCharI(val, var, text, 1024, 1);
             UInt16 syntaxError = CheckNumberSyntax(val, text);
@@ -728,7 +728,7 @@ internal partial class Module1
             return success;
         }
 
-        double d = qfx;
+        double d = 0.0;
 
         // The first non-digit for the radix ends the loop and is consumed, so the caller sees the
         // character after it. An empty digit run yields zero with success still 1. Example: "#H1F"

@@ -809,7 +809,7 @@ internal partial class Module1
 
     internal static unsafe uint bo(k5* val)
     {
-        iq6 = true;
+        stopWaiting = true;
         return 0u;
     }
 

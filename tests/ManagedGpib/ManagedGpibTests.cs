@@ -46,7 +46,7 @@ namespace Tests.ManagedGpib
         [Fact]
         public void InitKeepsTheStateAndManagedIOAndDisposeReleasesThem()
         {
-            Assert.True(Module1.p8j == state);
+            Assert.True(Module1.stateBlock == state);
             Assert.Same(control, gpib.MiddleTierSystem);
             CManagedIO io = Module1.GetManagedIO(Module1.ManagedIOSlot(gpib.NativeState));
             Assert.Same(control, io.MiddleTierSystem);
@@ -55,7 +55,7 @@ namespace Tests.ManagedGpib
 
             gpib.Dispose();
             Assert.True(gpib.NativeState == null);
-            Assert.True(Module1.p8j == null);
+            Assert.True(Module1.stateBlock == null);
         }
 
         [Fact]

@@ -8,10 +8,10 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal partial class Module1
 {
-    // Settings kept in the state block. Each sits where the engine's stored-value report
-    // (d(state, selector) of Module1.SettingSequences.cs) reads it: selector 4 the GPIB address, 12 the IP port, 16
-    // the TCP port. The command language is the reporting mode at 4400 that the status model
-    // switches on.
+    // Settings kept in the state block. Each sits where the engine's stored-value report (d(state,
+    // selector) of Module1.SettingSequences.cs) reads it: selector 4 the GPIB address, 12 the IP
+    // port, 16 the TCP port. The command language is the reporting mode at 4400 that the status
+    // model switches on.
     internal const int GpibAddressOffset = 4392;
     internal const int IpPortOffset = 153244;
     internal const int TcpPortOffset = 166164;
@@ -32,18 +32,15 @@ internal partial class Module1
     internal const int RequestCountOffset = 193012;
 
     /// <summary>The engine's state block, set by ConfigureGPIB.</summary>
-    internal static unsafe k5* p8j;
+    internal static unsafe k5* stateBlock;
 
     /// <summary>The stored header prefix of the parser: raw length, length without brackets, text.</summary>
-    internal static uint u32;
-    internal static uint u31;
-    internal static unsafe sbyte* u33;
+    internal static uint headerPrefixRawLength;
+    internal static uint headerPrefixLength;
+    internal static unsafe sbyte* headerPrefix;
 
     /// <summary>Set when the engine is asked to stop waiting (bo of Module1.StatusRegisters.cs).</summary>
-    internal static bool iq6;
-
-    internal const double qfx = 0.0;
-    internal const double qfw = 1.0;
+    internal static bool stopWaiting;
 
     internal static unsafe void* AllocateUnmanaged(uint size)
     {
@@ -64,9 +61,9 @@ internal partial class Module1
 
     internal static unsafe void NonVirtualDestruct(GpibState* holder)
     {
-        if (p8j == (k5*)holder->Writer)
+        if (stateBlock == (k5*)holder->Writer)
         {
-            p8j = null;
+            stateBlock = null;
         }
         DestroyWriter(holder);
     }
@@ -74,7 +71,7 @@ internal partial class Module1
     /// <summary>Makes the holder's state block the engine's current one.</summary>
     internal static unsafe void ConfigureGPIB(GpibState* holder)
     {
-        p8j = holder == null ? null : (k5*)holder->Writer;
+        stateBlock = holder == null ? null : (k5*)holder->Writer;
     }
 
     /// <summary>The state block's constructor: zeroed, counters at 1, language 1.</summary>
@@ -110,9 +107,9 @@ internal partial class Module1
     /// <summary>Go to local: the front panel's local key leaves remote state.</summary>
     internal static unsafe void DoGeneral(bool hasCmd)
     {
-        if (p8j != null)
+        if (stateBlock != null)
         {
-            e(p8j, false);
+            e(stateBlock, false);
         }
     }
 
@@ -124,7 +121,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DoGeneral(bool hasCmd, short type, short stat, uint input)
     {
-        k5* val = p8j;
+        k5* val = stateBlock;
         if (val == null)
         {
             return;
@@ -225,9 +222,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The status registers, in the layout that the register reset of Module1.StatusRegisters.cs walks: 17
-    /// operation, 18 questionable and 19 questionable limit, then 5 to 16 in single blocks,
-    /// three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
+    /// The status registers, in the layout that the register reset of Module1.StatusRegisters.cs
+    /// walks: 17 operation, 18 questionable and 19 questionable limit, then 5 to 16 in single
+    /// blocks, three-instance blocks (7, 12, 15) and ten-instance blocks (9, 16).
     /// </summary>
     internal static unsafe StatusRegister* a(k5* val, short index, ushort register)
     {
@@ -261,7 +258,8 @@ internal partial class Module1
 
     /// <summary>
     /// A field of an indexed register: 1 state, 2 positive filter, 3 negative filter, 4 event
-    /// (latched condition), others the enable, as the register writers of Module1.StatusRegisters.cs number them.
+    /// (latched condition), others the enable, as the register writers of
+    /// Module1.StatusRegisters.cs number them.
     /// </summary>
     internal static unsafe uint* a(k5* val, short index, ushort register, ushort field)
     {

@@ -320,9 +320,9 @@ internal partial class Module1
             {
                 // A character below 33 (space or control) or the zero returned past the end ends
                 // the token; count wrapping to zero also stops the loop. Reading goes through
-                // GetHeaderChar, so the first u31 positions come from the stored header prefix and
-                // text is indexed from u31 on.
-                sbyte character = (sbyte)GetHeaderChar(text, count, u31 + length);
+                // GetHeaderChar, so the first headerPrefixLength positions come from the stored
+                // header prefix and text is indexed from headerPrefixLength on.
+                sbyte character = (sbyte)GetHeaderChar(text, count, headerPrefixLength + length);
                 if (character == 0 || character < 33)
                 {
                     break;
@@ -354,10 +354,10 @@ internal partial class Module1
             byte inOptional = 0;
             byte digitsSeen = 0;
             // In header mode a leading '*' skips the stored header prefix, so the input is
-            // compared from u31 onward.
+            // compared from headerPrefixLength onward.
             if ((int)mode == 0 && *input == '*')
             {
-                inputIndex = u31;
+                inputIndex = headerPrefixLength;
             }
             while (true)
             {
@@ -1255,63 +1255,64 @@ internal partial class Module1
 
         internal static void ResetHeader()
         {
-            u32 = 0u;
-            u31 = 0u;
+            headerPrefixRawLength = 0u;
+            headerPrefixLength = 0u;
         }
 
         /// <summary>
-        /// Sets the current header prefix to headers[index] up to and including its last ':'. u32
-        /// is that prefix length in the raw text, and u31 is the same length without '[' and ']'.
-        /// With no ':', the prefix is empty.
+        /// Sets the current header prefix to headers[index] up to and including its last ':'.
+        /// headerPrefixRawLength is that prefix length in the raw text, and headerPrefixLength is
+        /// the same length without '[' and ']'. With no ':', the prefix is empty.
         /// </summary>
         internal static unsafe void SetHeader(uint index, sbyte** headers)
         {
-            u33 = headers[index];
+            headerPrefix = headers[index];
             uint headerLength = 0u;
-            if (*u33 != 0)
+            if (*headerPrefix != 0)
             {
                 do
                 {
                     headerLength = headerLength + 1u;
                 }
-                while (headerLength != 0u && u33[headerLength] != 0);
+                while (headerLength != 0u && headerPrefix[headerLength] != 0);
             }
-            u32 = headerLength;
+            headerPrefixRawLength = headerLength;
             if (headerLength > 0u)
             {
-                while (u33[u32 - 1u] != ':')
+                while (headerPrefix[headerPrefixRawLength - 1u] != ':')
                 {
-                    u32 = u32 - 1u;
-                    if (u32 <= 0u)
+                    headerPrefixRawLength = headerPrefixRawLength - 1u;
+                    if (headerPrefixRawLength <= 0u)
                     {
                         break;
                     }
                 }
             }
-            u31 = 0u;
-            for (uint position = 0u; position < u32; position++)
+            headerPrefixLength = 0u;
+            for (uint position = 0u; position < headerPrefixRawLength; position++)
             {
-                sbyte character = u33[position];
+                sbyte character = headerPrefix[position];
                 if (character != '[' && character != ']')
                 {
-                    u31 = u31 + 1u;
+                    headerPrefixLength = headerPrefixLength + 1u;
                 }
             }
         }
 
         /// <summary>
-        /// Reads logical character index of the prefixed header. The first u31 positions come from
-        /// the stored prefix with brackets skipped, and the rest come from text shifted by u31.
-        /// length is the total logical length, and 0 is returned past it.
+        /// Reads logical character index of the prefixed header. The first headerPrefixLength
+        /// positions come from the stored prefix with brackets skipped, and the rest come from text
+        /// shifted by headerPrefixLength. length is the total logical length, and 0 is returned
+        /// past it.
         /// </summary>
         internal static unsafe byte GetHeaderChar(sbyte* text, uint index, uint length)
         {
             sbyte character;
             uint counted = 0u;
-            if (index < u31)
+            if (index < headerPrefixLength)
             {
                 uint target = index + 1u;
-                sbyte* position = u33;
+                sbyte* position = headerPrefix;
                 do
                 {
                     character = *position;
@@ -1325,7 +1326,7 @@ internal partial class Module1
             }
             else if (index < length)
             {
-                character = text[index - u31];
+                character = text[index - headerPrefixLength];
             }
             else
             {

@@ -540,11 +540,12 @@ DifClass
 
         }
 
-        unsafe public override void InputFowardData(float[] A1, float[] B1, float[] B2, int numPoints)
+        /// <summary>
+        /// A new size frees both port buffers and becomes the count the timer reads, so each
+        /// port's buffer is rebuilt at that size by its own input call.
+        /// </summary>
+        unsafe private void PreparePortBuffer(DspConst.PORT_NUM_TYPE port, int numPoints)
         {
-
-            // A new size frees both port buffers and becomes the count the timer reads, so each
-            // port's buffer is rebuilt at that size by its own input call.
             lock (portBufferLock)
             {
                 if (fileNumPoints != numPoints)
@@ -552,11 +553,16 @@ DifClass
                     this.DeleteAllPortBuffers();
                     fileNumPoints = numPoints;
                 }
-                if (GetPortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1) == null)
+                if (GetPortBuffer(port) == null)
                 {
-                    this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1, numPoints);
+                    this.CreatePortBuffer(port, numPoints);
                 }
             }
+        }
+
+        unsafe public override void InputFowardData(float[] A1, float[] B1, float[] B2, int numPoints)
+        {
+            PreparePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_1, numPoints);
             try
             {
                 // The input arrays are interleaved real and imag values, so each array needs
@@ -594,19 +600,7 @@ DifClass
 
         unsafe public override void InputReverseData(float[] A2, float[] B1, float[] B2, int numPoints)
         {
-
-            lock (portBufferLock)
-            {
-                if (fileNumPoints != numPoints)
-                {
-                    this.DeleteAllPortBuffers();
-                    fileNumPoints = numPoints;
-                }
-                if (GetPortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2) == null)
-                {
-                    this.CreatePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2, numPoints);
-                }
-            }
+            PreparePortBuffer(DspConst.PORT_NUM_TYPE.ARMADA_PORT_2, numPoints);
             try
             {
                 int tmp = 0;

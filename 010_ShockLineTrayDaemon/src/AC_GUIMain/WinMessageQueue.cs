@@ -70,7 +70,7 @@ namespace AC_GUIMain
                 m_Queue = MessageQueue.Create(queueName);
 
                 // Need to set & change the owner : Currently problem while starting windows service in this queue due to owner is User instead of Admin for service
-                m_Queue.SetPermissions("EveryOne", MessageQueueAccessRights.FullControl, AccessControlEntryType.Allow);
+                m_Queue.SetPermissions("Administrators", MessageQueueAccessRights.FullControl, AccessControlEntryType.Allow);
 
                 SecurityIdentifier id = (SecurityIdentifier)new NTAccount("Administrators").Translate(typeof(SecurityIdentifier));
 
@@ -105,14 +105,8 @@ namespace AC_GUIMain
 
         public void SendMessage(string message)
         {
-            try
-            {
-                // Append message to queue
-                m_Queue.Send(message);
-            }
-            catch (MessageQueueException)
-            {
-            }
+            // Append message to queue; a failure reaches the caller
+            m_Queue.Send(message);
         }
 
         public bool ReceiveMessage(int timeout, out string retMessage)
@@ -155,19 +149,28 @@ namespace AC_GUIMain
         private static void SetOwner(MessageQueue queue, byte[] sid, bool ownerDefaulted)
         {
             Win32.SECURITY_DESCRIPTOR sd = new Win32.SECURITY_DESCRIPTOR();
-            if (!Win32.InitializeSecurityDescriptor(sd, Win32.SECURITY_DESCRIPTOR_REVISION))
+            // The descriptor keeps a pointer to sid until the queue has taken it, so sid stays pinned
+            GCHandle pinnedSid = GCHandle.Alloc(sid, GCHandleType.Pinned);
+            try
             {
-                throw new Exception("ERROR: InitializeSecurityDescriptor");
-            }
-            if (!Win32.SetSecurityDescriptorOwner(sd, sid, ownerDefaulted))
-            {
-                throw new Exception("ERROR: SetSecurityDescriptor");
-            }
+                if (!Win32.InitializeSecurityDescriptor(sd, Win32.SECURITY_DESCRIPTOR_REVISION))
+                {
+                    throw new Exception("ERROR: InitializeSecurityDescriptor");
+                }
+                if (!Win32.SetSecurityDescriptorOwner(sd, sid, ownerDefaulted))
+                {
+                    throw new Exception("ERROR: SetSecurityDescriptor");
+                }
 
-            uint ret = Win32.MQSetQueueSecurity(queue.FormatName, Win32.OWNER_SECURITY_INFORMATION, sd);
-            if (ret != 0)
+                uint ret = Win32.MQSetQueueSecurity(queue.FormatName, Win32.OWNER_SECURITY_INFORMATION, sd);
+                if (ret != 0)
+                {
+                    throw new Exception("ERROR: MQSetQueueServer");
+                }
+            }
+            finally
             {
-                throw new Exception("ERROR: MQSetQueueServer");
+                pinnedSid.Free();
             }
         }
 

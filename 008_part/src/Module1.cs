@@ -636,8 +636,9 @@ internal class Module1
 
     internal static unsafe int PerformSelfTest(uint id, ushort* passed)
     {
-        uint result = zw.a.PerformSelfTest(id, false);
-        *passed = 0;
+        bool value = false;
+        uint result = zw.a.PerformSelfTest(id, ref value);
+        *passed = ToUShort(value);
         return (int)result;
     }
 

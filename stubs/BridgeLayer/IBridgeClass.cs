@@ -92,7 +92,7 @@ namespace AC_BridgeLayer
         uint SaveAllChannelSetupAndCal(uint id, string fileName);
         uint RecallAllChannelSetupAndCal(uint id, string fileName);
         uint Preset(uint id);
-        uint PerformSelfTest(uint id, bool state);
+        uint PerformSelfTest(uint id, ref bool value);
         uint SetResponse(uint id, uint trace, uint response, bool state);
         uint SetResponseXY(uint id, uint trace, uint portX, uint portY, bool state);
         uint GetSparameterData(uint id, uint trace, int parameter, float[] values, uint count);

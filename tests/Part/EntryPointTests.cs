@@ -50,6 +50,10 @@ namespace Tests.Part
             Assert.Equal(1, state);
             Module1.GetAdditionalThru(1, 1, 3, &state);
             Assert.Equal(0, state);
+
+            application.Keep("PerformSelfTest", 1u, true);
+            Assert.Equal(0, Module1.PerformSelfTest(1, &state));
+            Assert.Equal(1, state);
         }
 
         [Fact]

@@ -26,9 +26,8 @@ namespace BrireZo
         }
 
         /// <summary>
-        /// Positions index this class's SourceStrings, whose first entry is "EgParser". So
-        /// SOURCE_DEBUG (0) writes as "EgParser" and SOURCE_DISPLAY (5) as "ShockLineGUI", not by
-        /// the enum names.
+        /// Each value writes as the SourceStrings entry one past its position, after "EgParser". So
+        /// SOURCE_DEBUG (0) writes as "ShockLineDebug" and SOURCE_DISPLAY (5) as "ShockLineDC".
         /// </summary>
         public enum LogSources
         {
@@ -47,9 +46,8 @@ namespace BrireZo
         private const int m_iEventLogSize = 2048;
 
         /// <summary>
-        /// Index 0 is "EgParser", which shifts every LogSources value by one from its name. Seven
-        /// entries exist, so index 6, "ShockLineDC", is reachable only through
-        /// WriteToCajaNuevaGPIB.
+        /// Index 0 is "EgParser", which has no LogSources value, so a LogSources value writes as the
+        /// entry one past it and index 0 is reachable only through WriteToCajaNuevaGPIB.
         /// </summary>
         private static string[] SourceStrings
         {
@@ -333,7 +331,7 @@ namespace BrireZo
                 {
                     try
                     {
-                        EventLog.WriteEntry(SourceStrings[(int)src], message, elet, (int)100, (short)LogCategories.CATEGORY_GENERAL);
+                        EventLog.WriteEntry(SourceStrings[(int)src + 1], message, elet, (int)100, (short)LogCategories.CATEGORY_GENERAL);
                         if (NewServiceLogEntryEvent != null && elet == EventLogEntryType.Error)
                             NewServiceLogEntryEvent(this, EventArgs.Empty);
                     }

@@ -292,9 +292,7 @@ internal partial class Module1
 
 	internal static unsafe uint bc6(com2_session* val, ComVariant* @var)
 	{
-		// Unlike its neighbours, this passes the literals 15 and 1234 rather than the short at
-		// 149298. The request's value field is therefore ignored for this handler.
-		return z(val, 1523, (int)*(short*)((byte*)val + 149294), 15, 0, 1234, 0);
+		return z(val, 1523, (int)*(short*)((byte*)val + 149294), 15, 0, (int)*(short*)((byte*)val + 149298), 0);
 	}
 
 	internal static unsafe uint bc5(com2_session* val, ComVariant* @var)

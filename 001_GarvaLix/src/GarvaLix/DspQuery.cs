@@ -241,9 +241,9 @@ namespace GarvaLix
 		{
 			DspConst.STATUS_TYPE status;
 			if (type == DspConst.PASS_THROUGH_ENUM.READ_STATE)
-				status = PassThroughWrite(ref passThruConfig, size);
-			else
 				status = PassThroughRead(ref passThruConfig, size);
+			else
+				status = PassThroughWrite(ref passThruConfig, size);
 			return status;
 		}
 
